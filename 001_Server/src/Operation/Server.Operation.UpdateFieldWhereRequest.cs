@@ -1,0 +1,23 @@
+using System.Diagnostics;
+using System.ServiceModel;
+using System.ComponentModel;
+
+namespace Server.Operation
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class UpdateFieldWhereRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0, Name="UpdateFieldWhere")]
+        public Server.Operation.UpdateFieldWhereRequestBody Body;
+        
+        public UpdateFieldWhereRequest() {
+        }
+        
+        public UpdateFieldWhereRequest(Server.Operation.UpdateFieldWhereRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+}

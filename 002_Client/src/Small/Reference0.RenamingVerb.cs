@@ -1,0 +1,40 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ServiceModel;
+
+namespace Client.Small {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="Small.SmallSoap")]
+    public interface SmallSoap {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/Add", ReplyAction="*")]
+        AddResponse Add(AddRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/Update", ReplyAction="*")]
+        UpdateResponse Update(UpdateRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/Delete", ReplyAction="*")]
+        bool Delete(int Id);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetModel", ReplyAction="*")]
+        GetModelResponse GetModel(GetModelRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetModel_No", ReplyAction="*")]
+        GetModel_NoResponse GetModel_No(GetModel_NoRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/SearchPageDS", ReplyAction="*")]
+        SearchPageDSResponse SearchPageDS(SearchPageDSRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/SearchPageDSCount", ReplyAction="*")]
+        SearchPageDSCountResponse SearchPageDSCount(SearchPageDSCountRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/Query", ReplyAction="*")]
+        QueryResponse Query(QueryRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UpdateField", ReplyAction="*")]
+        UpdateFieldResponse UpdateField(UpdateFieldRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UpdateFieldWhere", ReplyAction="*")]
+        UpdateFieldWhereResponse UpdateFieldWhere(UpdateFieldWhereRequest request);
+    }
+}

@@ -1,0 +1,52 @@
+using System.CodeDom.Compiler;
+using System.ServiceModel;
+
+namespace Business.Fund
+{
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [ServiceContract(ConfigurationName = "Fund.FundSoap")]
+    public interface FundSoap
+    {
+        [OperationContract(Action = "http://tempuri.org/GetMaxId", ReplyAction = "*")]
+        int GetMaxId();
+
+        [OperationContract(Action = "http://tempuri.org/Exists", ReplyAction = "*")]
+        bool Exists(int id);
+
+        [OperationContract(Action = "http://tempuri.org/Add", ReplyAction = "*")]
+        AddResponse Add(AddRequest request);
+
+        [OperationContract(Action = "http://tempuri.org/Update", ReplyAction = "*")]
+        UpdateResponse Update(UpdateRequest request);
+
+        [OperationContract(Action = "http://tempuri.org/Delete", ReplyAction = "*")]
+        bool Delete(int id);
+
+        [OperationContract(Action = "http://tempuri.org/DeleteList", ReplyAction = "*")]
+        DeleteListResponse DeleteList(DeleteListRequest request);
+
+        [OperationContract(Action = "http://tempuri.org/GetModel", ReplyAction = "*")]
+        GetModelResponse GetModel(GetModelRequest request);
+
+        [OperationContract(Action = "http://tempuri.org/getBalance", ReplyAction = "*")]
+        getBalanceResponse getBalance(getBalanceRequest request);
+
+        [OperationContract(Action = "http://tempuri.org/getFundMoney", ReplyAction = "*")]
+        getFundMoneyResponse getFundMoney(getFundMoneyRequest request);
+
+        [OperationContract(Action = "http://tempuri.org/SearchPageDS", ReplyAction = "*")]
+        SearchPageDSResponse SearchPageDS(SearchPageDSRequest request);
+
+        [OperationContract(Action = "http://tempuri.org/SearchPageDSCount", ReplyAction = "*")]
+        SearchPageDSCountResponse SearchPageDSCount(SearchPageDSCountRequest request);
+
+        [OperationContract(Action = "http://tempuri.org/Query", ReplyAction = "*")]
+        QueryResponse Query(QueryRequest request);
+
+        [OperationContract(Action = "http://tempuri.org/UpdateField", ReplyAction = "*")]
+        UpdateFieldResponse UpdateField(UpdateFieldRequest request);
+
+        [OperationContract(Action = "http://tempuri.org/UpdateFieldWhere", ReplyAction = "*")]
+        UpdateFieldWhereResponse UpdateFieldWhere(UpdateFieldWhereRequest request);
+    }
+}

@@ -75,7 +75,7 @@ namespace NortaTo.BLL
         /// <returns></returns>
         public int ExecuteSqlUpdateDataSet(string SQLString, DataSet ds)
         {
-            return dal.ExecuteSql(SQLString);
+            return dal.ExecuteSqlUpdateDataSet(SQLString, ds);
         }
         /// <summary>
         /// 执行SQL语句，设置执行超时时间
@@ -84,7 +84,7 @@ namespace NortaTo.BLL
         /// <returns>影响的记录数</returns>
         public int ExecuteSqlByTime(string SQLString, int Times)
         {
-            return dal.ExecuteSql(SQLString);
+            return dal.ExecuteSqlByTime(SQLString, Times);
         }
         /// <summary>
         /// 执行sql存储过程
@@ -126,7 +126,7 @@ namespace NortaTo.BLL
         /// <returns>object</returns>
         public object ExecuteSqlGet(string SQLString, string content)
         {
-            return dal.ExecuteSql(SQLString);
+            return dal.ExecuteSqlGet(SQLString, content);
         }
         /// <summary>
         /// 向数据库里插入图像格式的字段(和上面情况类似的另一种实例)
@@ -146,7 +146,7 @@ namespace NortaTo.BLL
 		/// <returns>查询结果（object）</returns>
 		public object GetSingle(string SQLString)
 		{
-            return dal.ExecuteSql(SQLString);
+            return dal.GetSingle(SQLString);
 		}
 
         /// <summary>
@@ -156,14 +156,14 @@ namespace NortaTo.BLL
         /// <returns>查询结果（object）</returns>
         public object GetSingle(string SQLString, int Times)
         {
-            return dal.ExecuteSql(SQLString);
+            return dal.GetSingle(SQLString, Times);
         }
         /// <summary>
         /// 执行查询语句，返回SqlDataReader ( 注意：调用该方法后，一定要对SqlDataReader进行Close )
         /// </summary>
         /// <param name="strSQL">查询语句</param>
         /// <returns>SqlDataReader</returns>
-        public SqlDataReader ExecuteReader(string strSQL)
+        public IDataReader ExecuteReader(string strSQL)
 		{
 
             return dal.ExecuteReader(strSQL);
@@ -223,7 +223,7 @@ namespace NortaTo.BLL
 		public int ExecuteSql(string SQLString, params SqlParameter[] cmdParms)
 		{
 
-            return dal.ExecuteSql(SQLString);
+            return dal.ExecuteSql(SQLString, cmdParms);
 		}
 
         /// <summary>
@@ -266,7 +266,7 @@ namespace NortaTo.BLL
 		public object GetSingle(string SQLString, params SqlParameter[] cmdParms)
 		{
 
-            return dal.ExecuteSql(SQLString);
+            return dal.GetSingle(SQLString, cmdParms);
 		}
 
 		/// <summary>
@@ -274,7 +274,7 @@ namespace NortaTo.BLL
 		/// </summary>
 		/// <param name="strSQL">查询语句</param>
 		/// <returns>SqlDataReader</returns>
-		public SqlDataReader ExecuteReader(string SQLString, params SqlParameter[] cmdParms)
+		public IDataReader ExecuteReader(string SQLString, params SqlParameter[] cmdParms)
 		{
 
             return dal.ExecuteReader(SQLString, cmdParms);
@@ -311,7 +311,7 @@ namespace NortaTo.BLL
         /// <param name="storedProcName">存储名称</param>
         /// <param name="parameters">参数数组</param>
         /// <returns>数据流</returns>
-        public SqlDataReader RunProcedure(string storedProcName, IDataParameter[] parameters)
+        public IDataReader RunProcedure(string storedProcName, IDataParameter[] parameters)
         {
 
             return dal.RunProcedure(storedProcName, parameters);
@@ -380,12 +380,18 @@ namespace NortaTo.BLL
         public String tableName { get; set; }
         public DataSet SearchPageDS(Int32 Page, Int32 PageSize, String Where)
         {
+            dal.tableName = tableName;
+            dal.OrderByType = OrderByType;
+            dal.OrderByKey = OrderByKey;
 
             return dal.SearchPageDS(Page, PageSize, Where);
         }
 
         public Int32 SearchPageDSCount(Int32 Page, Int32 PageSize, String Where)
         {
+            dal.tableName = tableName;
+            dal.OrderByType = OrderByType;
+            dal.OrderByKey = OrderByKey;
 
             return dal.SearchPageDSCount(Page, PageSize, Where);
         }

@@ -1,0 +1,114 @@
+using System;
+using System.Data;
+using NortaTo.DBUtility;
+using Xunit;
+
+namespace NortaTo.Tests
+{
+    /// <summary>The ADO path: NortaTo.BLL over NortaTo.DAL over DbHelperSQL, against the database.</summary>
+    public class DataPathTests
+    {
+        static readonly Random random = new Random();
+
+        internal static int UniqueUserId()
+        {
+            return 100000 + random.Next(1, 800000000);
+        }
+
+        internal static NortaTo.Model.User AddUser(string pass)
+        {
+            var user = new NortaTo.Model.User { No = "u" + UniqueUserId(), Pass = pass, Name = "测试", TypeId = 4 };
+            user.Id = new NortaTo.BLL.User().Add(user);
+            return user;
+        }
+
+        [Fact]
+        public void LoginAnswersBothProgramsAndTellsWhyItFails()
+        {
+            var bll = new NortaTo.BLL.User();
+            var user = AddUser("pw1");
+
+            DataSet ok = bll.Login(new NortaTo.Model.User { No = user.No, Pass = "pw1" }, "6");
+            Assert.Equal("sucess", ok.Tables[0].Rows[0]["UserState"]);
+            Assert.Equal("OK", ok.Tables[0].Rows[0]["State"]);
+            Assert.Equal(user.Id, bll.DataRowToModel(ok.Tables[1].Rows[0]).Id);
+
+            DataSet wrong = bll.Login(new NortaTo.Model.User { No = user.No, Pass = "other" }, "tlb");
+            Assert.NotEqual("OK", wrong.Tables[0].Rows[0]["State"]);
+            Assert.Equal(0, wrong.Tables[1].Rows.Count);
+            string wrongText = (string)wrong.Tables[0].Rows[0]["msg"];
+
+            DataSet unknown = bll.Login(new NortaTo.Model.User { No = "nobody" + UniqueUserId(), Pass = "pw1" }, "6");
+            Assert.NotEqual("sucess", unknown.Tables[0].Rows[0]["UserState"]);
+            string unknownText = (string)unknown.Tables[0].Rows[0]["context"];
+            Assert.False(string.IsNullOrEmpty(wrongText));
+            Assert.False(string.IsNullOrEmpty(unknownText));
+            Assert.NotEqual(wrongText, unknownText);
+
+            bll.Delete(user.Id);
+        }
+
+        [Fact]
+        public void LedgerBalanceIsTheSumOfItsSaves()
+        {
+            var fund = new NortaTo.BLL.Fund();
+            int userId = UniqueUserId();
+            Assert.Equal(0m, fund.getBalance("UserId=" + userId));
+
+            foreach (decimal money in new[] { 100m, -30.5m, 7m })
+            {
+                Assert.True(fund.Update(new NortaTo.Model.Fund { UserId = userId, Money = money, Name = "充值" }) > 0);
+            }
+            Assert.Equal(76.5m, fund.getBalance("UserId=" + userId));
+        }
+
+        [Fact]
+        public void UpdateInsertsANewRowThenSavesTheSameRow()
+        {
+            var bll = new NortaTo.BLL.HangUp();
+            int userId = UniqueUserId();
+            Assert.Null(bll.GetModel_UserId(userId));
+
+            int id = bll.Update(new NortaTo.Model.HangUp { UserId = userId, No = "h" + userId, OnLineState = 0 });
+            var model = bll.GetModel_UserId(userId);
+            Assert.Equal(id, model.Id);
+
+            model.OnLineState = 1;
+            bll.Update(model);
+            Assert.Equal(1, bll.GetModel(id).OnLineState);
+            Assert.Equal(id, bll.GetModel_No("h" + userId).Id);
+            Assert.True(bll.Delete(id));
+        }
+
+        [Fact]
+        public void SearchPagePagesFromZeroAndCountsEveryMatchingRow()
+        {
+            var gold = new NortaTo.BLL.Gold();
+            int userId = UniqueUserId();
+            for (int i = 1; i <= 5; i++)
+            {
+                gold.Update(new NortaTo.Model.Gold { UserId = userId, Money = i });
+            }
+            DbHelperSQL.tableName = "Gold";
+            DbHelperSQL.OrderByType = "asc";
+            DbHelperSQL.OrderByKey = "Id";
+
+            string where = "gold.state=0 and userid=" + userId;
+            DataTable page = DbHelperSQL.SearchPageDS(1, 2, where).Tables[0];
+            Assert.Equal(new[] { 3m, 4m }, new[] { (decimal)page.Rows[0]["Money"], (decimal)page.Rows[1]["Money"] });
+            Assert.Equal(5, DbHelperSQL.SearchPageDSCount(1, 2, where));
+
+            DataTable whole = DbHelperSQL.SearchPageDS(0, 1, "select * from Gold where UserId=" + userId + " order by Money desc").Tables[0];
+            Assert.Equal(5m, (decimal)whole.Rows[0]["Money"]);
+        }
+
+        [Fact]
+        public void SeveralStatementsComeBackAsSeveralTables()
+        {
+            DataSet ds = DbHelperSQL.Query("select count(*) from Config where Id=1;select Name from Config where Id=1;select len('ab  ') as n");
+            Assert.Equal(3, ds.Tables.Count);
+            Assert.Equal(1L, Convert.ToInt64(ds.Tables[0].Rows[0][0]));
+            Assert.Equal(2, Convert.ToInt32(ds.Tables[2].Rows[0]["n"]));
+        }
+    }
+}

@@ -18,11 +18,11 @@ namespace Client.User {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.tradehub.example/Add", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        int Add(User model);
+        int Add(Client.User.User model);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.tradehub.example/Update", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        int Update(User model);
+        int Update(Client.User.User model);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.tradehub.example/Delete", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -34,11 +34,11 @@ namespace Client.User {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.tradehub.example/GetModel", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        User GetModel(int id);
+        Client.User.User GetModel(int id);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.tradehub.example/UpdateBrushOpenTime", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        bool UpdateBrushOpenTime(User model);
+        bool UpdateBrushOpenTime(Client.User.User model);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.tradehub.example/Login", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -46,11 +46,11 @@ namespace Client.User {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.tradehub.example/reg", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        string reg(User userModel);
+        string reg(Client.User.User userModel);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.tradehub.example/GetModel_No", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        User GetModel_No(string no);
+        Client.User.User GetModel_No(string no);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.tradehub.example/getModelInt", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -75,5 +75,9 @@ namespace Client.User {
         [System.ServiceModel.OperationContractAttribute(Action="http://www.tradehub.example/UpdateFieldWhere", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         void UpdateFieldWhere(string strValue, string strWhere, string tableName);
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface UserSoapChannel : Client.User.UserSoap, System.ServiceModel.IClientChannel {
     }
 }

@@ -22,4 +22,9 @@ namespace Business.Base
         [OperationContract(Action = "http://tempuri.org/UpdateFieldWhere", ReplyAction = "*")]
         UpdateFieldWhereResponse UpdateFieldWhere(UpdateFieldWhereRequest request);
     }
+
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    public interface BaseSoapChannel : BaseSoap, IClientChannel
+    {
+    }
 }

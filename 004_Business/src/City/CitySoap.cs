@@ -43,4 +43,9 @@ namespace Business.City
         [OperationContract(Action = "http://tempuri.org/UpdateFieldWhere", ReplyAction = "*")]
         UpdateFieldWhereResponse UpdateFieldWhere(UpdateFieldWhereRequest request);
     }
+
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    public interface CitySoapChannel : CitySoap, IClientChannel
+    {
+    }
 }

@@ -46,4 +46,9 @@ namespace Business.Environment
         [OperationContract(Action = "http://tempuri.org/UpdateFieldWhere", ReplyAction = "*")]
         UpdateFieldWhereResponse UpdateFieldWhere(UpdateFieldWhereRequest request);
     }
+
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    public interface EnvironmentSoapChannel : EnvironmentSoap, IClientChannel
+    {
+    }
 }

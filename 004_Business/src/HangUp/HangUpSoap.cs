@@ -49,4 +49,9 @@ namespace Business.HangUp
         [OperationContract(Action = "http://tempuri.org/UpdateFieldWhere", ReplyAction = "*")]
         UpdateFieldWhereResponse UpdateFieldWhere(UpdateFieldWhereRequest request);
     }
+
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    public interface HangUpSoapChannel : HangUpSoap, IClientChannel
+    {
+    }
 }

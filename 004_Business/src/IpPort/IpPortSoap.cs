@@ -45,5 +45,9 @@ namespace Business.IpPort
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UpdateFieldWhere", ReplyAction="*")]
         UpdateFieldWhereResponse UpdateFieldWhere(UpdateFieldWhereRequest request);
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface IpPortSoapChannel : Business.IpPort.IpPortSoap, System.ServiceModel.IClientChannel {
+    }
     }
 #pragma warning restore 1591

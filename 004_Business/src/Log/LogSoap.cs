@@ -42,6 +42,10 @@ namespace Business.Log
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UpdateFieldWhere", ReplyAction="*")]
         UpdateFieldWhereResponse UpdateFieldWhere(UpdateFieldWhereRequest request);
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface LogSoapChannel : Business.Log.LogSoap, System.ServiceModel.IClientChannel {
+    }
     
     }
 #pragma warning restore 1591

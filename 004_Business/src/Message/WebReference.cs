@@ -126,7 +126,7 @@ namespace Business.Message {
             return base.Channel.Add(request);
         }
         
-        public int Add(Message model) {
+        public int Add(Business.Message.Message model) {
             AddRequest inValue = new AddRequest();
             inValue.Body = new AddRequestBody();
             inValue.Body.model = model;
@@ -139,7 +139,7 @@ namespace Business.Message {
             return base.Channel.Update(request);
         }
         
-        public int Update(Message model) {
+        public int Update(Business.Message.Message model) {
             UpdateRequest inValue = new UpdateRequest();
             inValue.Body = new UpdateRequestBody();
             inValue.Body.model = model;
@@ -169,7 +169,7 @@ namespace Business.Message {
             return base.Channel.GetModel(request);
         }
         
-        public Message GetModel(int Id) {
+        public Business.Message.Message GetModel(int Id) {
             GetModelRequest inValue = new GetModelRequest();
             inValue.Body = new GetModelRequestBody();
             inValue.Body.Id = Id;

@@ -42,6 +42,10 @@ namespace Business.MessageLook
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UpdateFieldWhere", ReplyAction="*")]
         UpdateFieldWhereResponse UpdateFieldWhere(UpdateFieldWhereRequest request);
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface MessageLookSoapChannel : Business.MessageLook.MessageLookSoap, System.ServiceModel.IClientChannel {
+    }
     
     }
 #pragma warning restore 1591

@@ -45,6 +45,10 @@ namespace Business.Operation
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UpdateFieldWhere", ReplyAction="*")]
         UpdateFieldWhereResponse UpdateFieldWhere(UpdateFieldWhereRequest request);
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface OperationSoapChannel : Business.Operation.OperationSoap, System.ServiceModel.IClientChannel {
+    }
     
     }
 #pragma warning restore 1591

@@ -42,5 +42,9 @@ namespace Business.Province
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UpdateFieldWhere", ReplyAction="*")]
         UpdateFieldWhereResponse UpdateFieldWhere(UpdateFieldWhereRequest request);
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface ProvinceSoapChannel : Business.Province.ProvinceSoap, System.ServiceModel.IClientChannel {
+    }
     }
 #pragma warning restore 1591

@@ -40,7 +40,7 @@ namespace Business.Province {
             return base.Channel.Add(request);
         }
         
-        public int Add(Province model) {
+        public int Add(Business.Province.Province model) {
             AddRequest inValue = new AddRequest();
             inValue.Body = new AddRequestBody();
             inValue.Body.model = model;
@@ -53,7 +53,7 @@ namespace Business.Province {
             return base.Channel.Update(request);
         }
         
-        public int Update(Province model) {
+        public int Update(Business.Province.Province model) {
             UpdateRequest inValue = new UpdateRequest();
             inValue.Body = new UpdateRequestBody();
             inValue.Body.model = model;
@@ -83,7 +83,7 @@ namespace Business.Province {
             return base.Channel.GetModel(request);
         }
         
-        public Province GetModel(int ProID) {
+        public Business.Province.Province GetModel(int ProID) {
             GetModelRequest inValue = new GetModelRequest();
             inValue.Body = new GetModelRequestBody();
             inValue.Body.ProID = ProID;

@@ -42,5 +42,9 @@ namespace Business.Report
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UpdateFieldWhere", ReplyAction="*")]
         UpdateFieldWhereResponse UpdateFieldWhere(UpdateFieldWhereRequest request);
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface ReportSoapChannel : Business.Report.ReportSoap, System.ServiceModel.IClientChannel {
+    }
     }
 #pragma warning restore 1591

@@ -33,5 +33,9 @@ namespace Business.Shop
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UpdateFieldWhere", ReplyAction="*")]
         UpdateFieldWhereResponse UpdateFieldWhere(UpdateFieldWhereRequest request);
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface ShopSoapChannel : Business.Shop.ShopSoap, System.ServiceModel.IClientChannel {
+    }
     }
 #pragma warning restore 1591

@@ -36,5 +36,9 @@ namespace Business.Small
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UpdateFieldWhere", ReplyAction="*")]
         UpdateFieldWhereResponse UpdateFieldWhere(UpdateFieldWhereRequest request);
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface SmallSoapChannel : Business.Small.SmallSoap, System.ServiceModel.IClientChannel {
+    }
     }
 #pragma warning restore 1591

@@ -48,5 +48,9 @@ namespace Business.Use
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UpdateFieldWhere", ReplyAction="*")]
         UpdateFieldWhereResponse UpdateFieldWhere(UpdateFieldWhereRequest request);
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface UseSoapChannel : Business.Use.UseSoap, System.ServiceModel.IClientChannel {
+    }
     }
 #pragma warning restore 1591

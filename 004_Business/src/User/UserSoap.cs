@@ -74,5 +74,9 @@ namespace Business.User
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         int UpdateFieldWhere(string strValue, string strWhere, string tableName);
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface UserSoapChannel : Business.User.UserSoap, System.ServiceModel.IClientChannel {
+    }
     }
 #pragma warning restore 1591

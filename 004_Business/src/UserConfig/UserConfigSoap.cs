@@ -48,5 +48,9 @@ namespace Business.UserConfig
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/UpdateFieldWhere", ReplyAction="*")]
         UpdateFieldWhereResponse UpdateFieldWhere(UpdateFieldWhereRequest request);
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface UserConfigSoapChannel : Business.UserConfig.UserConfigSoap, System.ServiceModel.IClientChannel {
+    }
 }
 #pragma warning restore 1591

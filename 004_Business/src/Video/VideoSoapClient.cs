@@ -48,7 +48,7 @@ AddResponse Business.Video.VideoSoap.Add(AddRequest request) {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-public int Add(Video model) {
+public int Add(Business.Video.Video model) {
             AddRequest inValue = new AddRequest();
             inValue.Body = new AddRequestBody();
             inValue.Body.model = model;
@@ -63,7 +63,7 @@ UpdateResponse Business.Video.VideoSoap.Update(UpdateRequest request) {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-public int Update(Video model) {
+public int Update(Business.Video.Video model) {
             UpdateRequest inValue = new UpdateRequest();
             inValue.Body = new UpdateRequestBody();
             inValue.Body.model = model;

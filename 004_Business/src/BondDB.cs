@@ -39,6 +39,7 @@ namespace Business
             else
             {
                 BondWeb.Id = BondModel.Id;
+                BondWeb.UserId = BondModel.UserId;
                 BondWeb.Name = BondModel.Name;
                 BondWeb.TypeId = BondModel.TypeId;
                 BondWeb.Money = BondModel.Money;
@@ -61,6 +62,7 @@ namespace Business
             else
             {
                 BondModel.Id = BondWeb.Id;
+                BondModel.UserId = BondWeb.UserId;
                 BondModel.Name = BondWeb.Name;
                 BondModel.TypeId = BondWeb.TypeId;
                 BondModel.Money = BondWeb.Money;

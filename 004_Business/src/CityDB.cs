@@ -1,20 +1,9 @@
 using System;
 using NortaTo.Model;
 using NortaTo.BLL;
-using DBUtility;
 using System.Data.SqlClient;
 using Business.City;
-using Component;
-using Component.Comp;
-using Configuration;
-using Component.Control;
-using Component.Logic;
-using Component.Model.Loan;
 using Business;
-using Business.Mortgage;
-using Business.ShuntUnit;
-using Business.PrivateLend;
-using Business.MarketingManager.ProvinceCity;
 namespace Business {
     public class CityDB : BaseDB {
         public NortaTo.Model.City CityModel;

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Data;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Cryptography;
 
 namespace Business
@@ -73,6 +75,18 @@ namespace Business
             cs.FlushFinalBlock();
 
             return Encoding.Default.GetString(ms.ToArray());
+        }
+
+        /// <summary>
+        /// 字节数组还原为DataSet(web服务返回的二进制序列化DataSet)
+        /// </summary>
+        public static DataSet ByteToDataSet(byte[] buffer)
+        {
+            MemoryStream ms = new MemoryStream(buffer);
+            BinaryFormatter bf = new BinaryFormatter();
+            DataSet ds = (DataSet)bf.Deserialize(ms);
+            ms.Close();
+            return ds;
         }
     }
 }

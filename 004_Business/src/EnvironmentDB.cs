@@ -4,7 +4,6 @@ using NortaTo.Common;
 using System.Data.SqlClient;
 using NortaTo.BLL;
 using NortaTo.Model;
-using Business.Common;
 
 namespace Business
 {

@@ -36,6 +36,7 @@ namespace Business
 
             // Must stay in step with WebToModel, field for field, including Order_no.
             this.FundWeb.Id = this.FundModel.Id;
+            this.FundWeb.UserId = this.FundModel.UserId;
             this.FundWeb.Name = this.FundModel.Name;
             this.FundWeb.TypeId = this.FundModel.TypeId;
             this.FundWeb.Money = this.FundModel.Money;
@@ -57,6 +58,7 @@ namespace Business
             }
 
             this.FundModel.Id = this.FundWeb.Id;
+            this.FundModel.UserId = this.FundWeb.UserId;
             this.FundModel.Name = this.FundWeb.Name;
             this.FundModel.TypeId = this.FundWeb.TypeId;
             this.FundModel.Money = this.FundWeb.Money;

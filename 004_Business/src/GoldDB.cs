@@ -4,7 +4,6 @@ using NortaTo.Common;
 using System.Data.SqlClient;
 using NortaTo.BLL;
 using NortaTo.Model;
-using Business.Common;
 
 namespace Business
 {
@@ -56,6 +55,7 @@ namespace Business
             else
             {
                 GoldWeb.Id = GoldModel.Id;
+                GoldWeb.UserId = GoldModel.UserId;
                 GoldWeb.Name = GoldModel.Name;
                 GoldWeb.TypeId = GoldModel.TypeId;
                 GoldWeb.Money = GoldModel.Money;
@@ -82,6 +82,7 @@ namespace Business
                 // Order_no is copied last here but in the same set of fields as ModelToWeb, so
                 // both directions carry identical columns.
                 GoldModel.Id = GoldWeb.Id;
+                GoldModel.UserId = GoldWeb.UserId;
                 GoldModel.Name = GoldWeb.Name;
                 GoldModel.TypeId = GoldWeb.TypeId;
                 GoldModel.Money = GoldWeb.Money;

@@ -4,9 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using NortaTo.Common;
-using NortaTo.DALFactory;
-using NortaTo.IDAL;
-using NortaTo.Helpers;
 namespace Business
 {
     /// <summary>
@@ -59,7 +56,7 @@ namespace Business
                 HangUpWeb.EndTime=HangUpModel.EndTime;
                 HangUpWeb.Creater=HangUpModel.Creater;
                 HangUpWeb.CreaterType=HangUpModel.CreaterType;
-                HangUpWeb.CreaterType=HangUpModel.CreaterType;
+                HangUpWeb.OnLineState=HangUpModel.OnLineState;
                 HangUpWeb.AddTime=HangUpModel.AddTime;
                 HangUpWeb.UpdateTime=HangUpModel.UpdateTime;
             }
@@ -90,7 +87,7 @@ namespace Business
                 HangUpModel.EndTime=HangUpWeb.EndTime;
                 HangUpModel.Creater=HangUpWeb.Creater;
                 HangUpModel.CreaterType=HangUpWeb.CreaterType;
-                HangUpModel.CreaterType=HangUpWeb.CreaterType;
+                HangUpModel.OnLineState=HangUpWeb.OnLineState;
                 HangUpModel.AddTime=HangUpWeb.AddTime;
                 HangUpModel.UpdateTime=HangUpWeb.UpdateTime;
 
@@ -195,16 +192,17 @@ namespace Business
             // Two SELECT statements run as one batch, so the DataSet holds one table for each
             // statement, in the same order.
             string SelectCount = "select count(*) from Model ";
-            SelectCount += "select count(*) from HangUp  ";
+            SelectCount += "; select count(*) from HangUp  ";
             SelectCount += "where  Orders=0 and HangUpState=1 and ConnectState=1 ";
 
-            // The result is read by table index 0, 1 and 2; any count query added or removed here
-            // shifts which label gets which table.
+            // The result is read by table index 0 and 1 (the hang-up and connect labels both show
+            // the connected hang-ups); any count query added or removed here shifts which label
+            // gets which table.
             DataSet DsCount = Query(SelectCount);
             // A count of 20 shows 1300 here, because the fixed offset 1280 is added.
             lnkLblHangHpAllCount.Text = "发展总人数：" + (1280 + int.Parse(DsCount.Tables[0].Rows[0][0].ToString())) + "人";
             lnkLblHangHpCount.Text = "挂机总人数：" + (980 + int.Parse(DsCount.Tables[1].Rows[0][0].ToString())) + "人";
-            lnkLblConnectCount.Text = "对接总人数：" + (280 + int.Parse(DsCount.Tables[2].Rows[0][0].ToString())) + "人";
+            lnkLblConnectCount.Text = "对接总人数：" + (280 + int.Parse(DsCount.Tables[1].Rows[0][0].ToString())) + "人";
         }
         #endregion
         #region 费用统计

@@ -1,7 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using NortaTo.DALFactory;
-using NortaTo.IDAL;
 using NortaTo.DBUtility;
 using System.Windows.Forms;
 

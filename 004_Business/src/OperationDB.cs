@@ -1,4 +1,3 @@
-using BSS.Common;
 using System;
 using System.Data;
 

@@ -1,9 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using NortaTo.Common;
-using NortaTo.DALFactory;
-using NortaTo.IDAL;
-using NortaTo.Helpers;
 namespace Business
 {
     /// <summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using NortaTo.DALFactory;
-using NortaTo.IDAL;
 using NortaTo.DBUtility;
 using System.Windows.Forms;
 

@@ -294,9 +294,7 @@ namespace Business
         {
             if (DateType.ToLower() == StrO.WebServices)
             {
-                // The web path sends only No and Pass with an empty third argument; loginType is
-                // used only by the local business layer.
-                return UserClient.Login(model.No, model.Pass, "");
+                return UserClient.Login(model.No, model.Pass, loginType);
             }
             else
             {

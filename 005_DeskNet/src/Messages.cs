@@ -62,12 +62,12 @@ namespace DeskNet
     public class SendImageMessage : C2S_MessageBase
     {
         protected string toUserName;
-        protected Image imageSreen;
+        protected System.Drawing.Image imageSreen;
 
         /// <summary>
         /// The whole Image is held, so the full picture travels in one message.
         /// </summary>
-        public SendImageMessage(string fromUserName, string toUserName, Image imageSreen)
+        public SendImageMessage(string fromUserName, string toUserName, System.Drawing.Image imageSreen)
             : base(fromUserName)
         {
             this.toUserName = toUserName;
@@ -75,7 +75,7 @@ namespace DeskNet
         }
 
         public string ToUserName { get { return toUserName; } }
-        public Image ImageSreen { get { return imageSreen; } }
+        public System.Drawing.Image ImageSreen { get { return imageSreen; } }
     }
 
     /// <summary>
@@ -132,10 +132,10 @@ namespace DeskNet
     {
         public int Id;
         /// <summary>
-        /// Holds one Color despite the name Image.
+        /// The whole desktop picture put back together from its chunks.
         /// </summary>
-        public Color Image;
-        public DeskImage(int id, Color img)
+        public System.Drawing.Image Image;
+        public DeskImage(int id, System.Drawing.Image img)
         {
             Id = id;
             this.Image = img;

@@ -157,6 +157,10 @@ namespace DeskNet
 		{
 			try
 			{
+				for (int i = 0; i < 10; i++)
+				{
+					UdpClientImageS[i].Dispose();
+				}
 				_listenThread.Abort();
 				_client.Close();
 			}

@@ -43,11 +43,11 @@ namespace Server
         private void dgvInfoBind()
         {
             dgvInfo.AutoGenerateColumns = false;
-            DataTable shopinfo = Fund.SearchPageDS(Page, PageSize, where).Tables[0];
+            DataTable shopinfo = Fund.SearchPageDS(Page, PageSize, where + strWhere).Tables[0];
             dgvInfo.DataSource = shopinfo;
 
             lblPage.Text = "第" + (Page + 1) + "页";
-            allCount = Fund.SearchPageDSCount(Page, PageSize, where);
+            allCount = Fund.SearchPageDSCount(Page, PageSize, where + strWhere);
             PageCount = allCount / PageSize;
             lblAllCount.Text = "共" + allCount + "条";
             if (Page == 0)
@@ -130,7 +130,8 @@ namespace Server
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            where = where + " and  name like '%" + txtKeyword.Text.Replace("'", "''") + "%'";
+            strWhere = " and  name like '%" + txtKeyword.Text.Replace("'", "''") + "%'";
+            Page = 0;
             dgvInfoBind();
         }
 

@@ -12,6 +12,7 @@ using System.Data.SqlClient;
 using System.Net;
 using System.ComponentModel;
 using System.Globalization;
+using Client;
 namespace Server
 {
     public partial class UserLogin : NortaTo.Common.FormBase

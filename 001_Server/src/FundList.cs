@@ -377,7 +377,7 @@ namespace Server
             this.lnkLblPageReturn.Size = new Size(41, 12);
             this.lnkLblPageReturn.TabIndex = 50;
             this.lnkLblPageReturn.TabStop = true;
-            this.lnkLblPageReturn.Text = "[下页]";
+            this.lnkLblPageReturn.Text = "[上页]";
             this.lnkLblPageReturn.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lnkLblPageReturn_LinkClicked);
             // 
             // lnkLblPageNext
@@ -389,7 +389,7 @@ namespace Server
             this.lnkLblPageNext.Size = new Size(41, 12);
             this.lnkLblPageNext.TabIndex = 53;
             this.lnkLblPageNext.TabStop = true;
-            this.lnkLblPageNext.Text = "[上页]";
+            this.lnkLblPageNext.Text = "[下页]";
             this.lnkLblPageNext.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lnkLblPageNext_LinkClicked);
             // 
             // lnkLblPageFrist

@@ -2,6 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Data;
 using System.ServiceModel;
+using Business.User;
 
 namespace Client.User {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -18,11 +19,11 @@ namespace Client.User {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.tradehub.example/Add", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        int Add(Client.User.User model);
+        int Add(Business.User.User model);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.tradehub.example/Update", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        int Update(Client.User.User model);
+        int Update(Business.User.User model);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.tradehub.example/Delete", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -34,11 +35,11 @@ namespace Client.User {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.tradehub.example/GetModel", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        Client.User.User GetModel(int id);
+        Business.User.User GetModel(int id);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.tradehub.example/UpdateBrushOpenTime", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        bool UpdateBrushOpenTime(Client.User.User model);
+        bool UpdateBrushOpenTime(Business.User.User model);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.tradehub.example/Login", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -46,11 +47,11 @@ namespace Client.User {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.tradehub.example/reg", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        string reg(Client.User.User userModel);
+        string reg(Business.User.User userModel);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.tradehub.example/GetModel_No", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        Client.User.User GetModel_No(string no);
+        Business.User.User GetModel_No(string no);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.tradehub.example/getModelInt", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]

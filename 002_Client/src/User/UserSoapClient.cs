@@ -32,11 +32,11 @@ namespace Client.User {
             return base.Channel.Exists(id);
         }
         
-        public int Add(Client.User.User model) {
+        public int Add(Business.User.User model) {
             return base.Channel.Add(model);
         }
         
-        public int Update(Client.User.User model) {
+        public int Update(Business.User.User model) {
             return base.Channel.Update(model);
         }
         
@@ -48,11 +48,11 @@ namespace Client.User {
             return base.Channel.DeleteList(idlist);
         }
         
-        public Client.User.User GetModel(int id) {
+        public Business.User.User GetModel(int id) {
             return base.Channel.GetModel(id);
         }
         
-        public bool UpdateBrushOpenTime(Client.User.User model) {
+        public bool UpdateBrushOpenTime(Business.User.User model) {
             return base.Channel.UpdateBrushOpenTime(model);
         }
         
@@ -60,40 +60,40 @@ namespace Client.User {
             return base.Channel.Login(UserNo, UserPass, FromType);
         }
         
-        public string reg(Client.User.User userModel) {
+        public string reg(Business.User.User userModel) {
             return base.Channel.reg(userModel);
         }
         
-        public Client.User.User GetModel_No(string no) {
+        public Business.User.User GetModel_No(string no) {
             return base.Channel.GetModel_No(no);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Client.User.getModelInt1 Client.User.UserSoap.GetModel_Id(Client.User.getModelInt request) {
+        Business.User.getModelInt1 Client.User.UserSoap.GetModel_Id(Business.User.getModelInt request) {
             return base.Channel.GetModel_Id(request);
         }
         
-        public Client.User.User GetModel_Id(int id) {
-            Client.User.getModelInt inValue = new Client.User.getModelInt();
+        public Business.User.User GetModel_Id(int id) {
+            Business.User.getModelInt inValue = new Business.User.getModelInt();
             inValue.id = id;
-            Client.User.getModelInt1 retVal = ((Client.User.UserSoap)(this)).GetModel_Id(inValue);
+            Business.User.getModelInt1 retVal = ((Client.User.UserSoap)(this)).GetModel_Id(inValue);
             return retVal.getModelIntResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Client.User.SearchPageDSResponse Client.User.UserSoap.SearchPageDS(Client.User.SearchPageDSRequest request) {
+        Business.User.SearchPageDSResponse Client.User.UserSoap.SearchPageDS(Business.User.SearchPageDSRequest request) {
             return base.Channel.SearchPageDS(request);
         }
         
         public byte[] SearchPageDS(int Page, int PageSize, string Where, string tableName, string OrderByType, string OrderByKey) {
-            Client.User.SearchPageDSRequest inValue = new Client.User.SearchPageDSRequest();
+            Business.User.SearchPageDSRequest inValue = new Business.User.SearchPageDSRequest();
             inValue.Page = Page;
             inValue.PageSize = PageSize;
             inValue.Where = Where;
             inValue.tableName = tableName;
             inValue.OrderByType = OrderByType;
             inValue.OrderByKey = OrderByKey;
-            Client.User.SearchPageDSResponse retVal = ((Client.User.UserSoap)(this)).SearchPageDS(inValue);
+            Business.User.SearchPageDSResponse retVal = ((Client.User.UserSoap)(this)).SearchPageDS(inValue);
             return retVal.SearchPageDSResult;
         }
         
@@ -102,14 +102,14 @@ namespace Client.User {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Client.User.QueryResponse Client.User.UserSoap.Query(Client.User.QueryRequest request) {
+        Business.User.QueryResponse Client.User.UserSoap.Query(Business.User.QueryRequest request) {
             return base.Channel.Query(request);
         }
         
         public byte[] Query(string sql) {
-            Client.User.QueryRequest inValue = new Client.User.QueryRequest();
+            Business.User.QueryRequest inValue = new Business.User.QueryRequest();
             inValue.sql = sql;
-            Client.User.QueryResponse retVal = ((Client.User.UserSoap)(this)).Query(inValue);
+            Business.User.QueryResponse retVal = ((Client.User.UserSoap)(this)).Query(inValue);
             return retVal.QueryResult;
         }
         

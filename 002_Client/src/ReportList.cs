@@ -1,5 +1,5 @@
 using Client.Properties;
-using Client.Report;
+using Business.Report;
 using NortaTo.Common;
 using System;
 using System.Collections.Generic;

@@ -44,7 +44,7 @@ namespace DeskNet
 			IpPort.IpPortModel.State = 0;
 			IpPort.IpPortModel.AddTime = DateTime.Now;
 			IpPort.IpPortModel.UpdateTime = DateTime.Now;
-			IpPort.Update();
+			IpPort.IpPortModel.Id = IpPort.Update();
 		}
 
 		public void ReceiveDeskImg_Start()
@@ -116,6 +116,11 @@ namespace DeskNet
 			{
 				_receiveThread.Abort();
 				_client.Close();
+				//本端关闭，注销登记的接收地址
+				if (IpPort.IpPortModel != null && IpPort.IpPortModel.Id > 0)
+				{
+					IpPort.Delete(IpPort.IpPortModel.Id);
+				}
 			}
 			catch
 			{

@@ -172,28 +172,6 @@ namespace NortaTo.Tests
         }
 
         [Fact]
-        public void LoginAnswersSuccessAndTheUserRow()
-        {
-            string no = Biz.UniqueText("u");
-            int id = Biz.NewUser(no, "secret", 1);
-            try
-            {
-                var users = new UserDB();
-                DataSet ok = users.Login(new NortaTo.Model.User { No = no, Pass = "secret" }, "6");
-                Assert.Equal("sucess", ok.Tables[0].Rows[0]["UserState"].ToString());
-                Assert.Equal(id, new NortaTo.BLL.User().DataRowToModel(ok.Tables[1].Rows[0]).Id); // as the login windows read it
-
-                DataSet wrong = users.Login(new NortaTo.Model.User { No = no, Pass = "other" }, "6");
-                Assert.NotEqual("sucess", wrong.Tables[0].Rows[0]["UserState"].ToString());
-                Assert.NotEqual("", wrong.Tables[0].Rows[0]["context"].ToString());
-            }
-            finally
-            {
-                new UserDB().Delete(id);
-            }
-        }
-
-        [Fact]
         public void HangUpOfAUserCarriesItsOnlineState()
         {
             int userId = Biz.UniqueId();

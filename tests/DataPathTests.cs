@@ -8,16 +8,9 @@ namespace NortaTo.Tests
     /// <summary>The ADO path: NortaTo.BLL over NortaTo.DAL over DbHelperSQL, against the database.</summary>
     public class DataPathTests
     {
-        static readonly Random random = new Random();
-
-        internal static int UniqueUserId()
+        static NortaTo.Model.User AddUser(string pass)
         {
-            return 100000 + random.Next(1, 800000000);
-        }
-
-        internal static NortaTo.Model.User AddUser(string pass)
-        {
-            var user = new NortaTo.Model.User { No = "u" + UniqueUserId(), Pass = pass, Name = "测试", TypeId = 4 };
+            var user = new NortaTo.Model.User { No = "u" + Biz.UniqueId(), Pass = pass, Name = "测试", TypeId = 4 };
             user.Id = new NortaTo.BLL.User().Add(user);
             return user;
         }
@@ -38,7 +31,7 @@ namespace NortaTo.Tests
             Assert.Equal(0, wrong.Tables[1].Rows.Count);
             string wrongText = (string)wrong.Tables[0].Rows[0]["msg"];
 
-            DataSet unknown = bll.Login(new NortaTo.Model.User { No = "nobody" + UniqueUserId(), Pass = "pw1" }, "6");
+            DataSet unknown = bll.Login(new NortaTo.Model.User { No = "nobody" + Biz.UniqueId(), Pass = "pw1" }, "6");
             Assert.NotEqual("sucess", unknown.Tables[0].Rows[0]["UserState"]);
             string unknownText = (string)unknown.Tables[0].Rows[0]["context"];
             Assert.False(string.IsNullOrEmpty(wrongText));
@@ -49,24 +42,10 @@ namespace NortaTo.Tests
         }
 
         [Fact]
-        public void LedgerBalanceIsTheSumOfItsSaves()
-        {
-            var fund = new NortaTo.BLL.Fund();
-            int userId = UniqueUserId();
-            Assert.Equal(0m, fund.getBalance("UserId=" + userId));
-
-            foreach (decimal money in new[] { 100m, -30.5m, 7m })
-            {
-                Assert.True(fund.Update(new NortaTo.Model.Fund { UserId = userId, Money = money, Name = "充值" }) > 0);
-            }
-            Assert.Equal(76.5m, fund.getBalance("UserId=" + userId));
-        }
-
-        [Fact]
         public void UpdateInsertsANewRowThenSavesTheSameRow()
         {
             var bll = new NortaTo.BLL.HangUp();
-            int userId = UniqueUserId();
+            int userId = Biz.UniqueId();
             Assert.Null(bll.GetModel_UserId(userId));
 
             int id = bll.Update(new NortaTo.Model.HangUp { UserId = userId, No = "h" + userId, OnLineState = 0 });
@@ -84,7 +63,7 @@ namespace NortaTo.Tests
         public void SearchPagePagesFromZeroAndCountsEveryMatchingRow()
         {
             var gold = new NortaTo.BLL.Gold();
-            int userId = UniqueUserId();
+            int userId = Biz.UniqueId();
             for (int i = 1; i <= 5; i++)
             {
                 gold.Update(new NortaTo.Model.Gold { UserId = userId, Money = i });

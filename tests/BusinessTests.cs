@@ -31,10 +31,11 @@ namespace NortaTo.Tests
             return prefix + Guid.NewGuid().ToString("N").Substring(0, 12);
         }
 
-        public static int NewUser(string no, string pass, int typeId)
+        /// <summary>A registered member; TypeId 4 and up needs no hang-up to log in.</summary>
+        public static int NewUser(string no, string pass, int typeId = 4)
         {
             var user = new UserDB();
-            user.UserModel = new NortaTo.Model.User { No = no, Pass = pass, TypeId = typeId };
+            user.UserModel = new NortaTo.Model.User { No = no, Pass = pass, Name = no, TypeId = typeId };
             return user.Update();
         }
 

@@ -8,6 +8,8 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static NortaTo.Tests.Biz;
+using static NortaTo.Tests.FormDriver;
 
 namespace NortaTo.Tests
 {
@@ -36,37 +38,11 @@ namespace NortaTo.Tests
             {
                 main.Close();
             }
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-            {
-                form.Dispose();
-            }
+            DisposeForms();
             Application.ThreadException -= onError;
         }
 
         #region Helpers
-        private static object Field(object target, string name)
-        {
-            for (Type type = target.GetType(); type != null; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (field != null)
-                {
-                    return field.GetValue(target);
-                }
-            }
-            throw new MissingFieldException(target.GetType().Name, name);
-        }
-
-        private static T Get<T>(object target, string name)
-        {
-            return (T)Field(target, name);
-        }
-
-        private static void Type(object form, string textBox, string text)
-        {
-            Get<TextBox>(form, textBox).Text = text;
-        }
-
         /// <summary>Calls an event handler of the form as a click would; what it throws is kept as the program shows it.</summary>
         private void Click(object form, string handler)
         {
@@ -79,61 +55,6 @@ namespace NortaTo.Tests
             {
                 errors.Add(e.InnerException.Message);
             }
-        }
-
-        /// <summary>
-        /// Runs act; every message box it shows is answered with reply and its text returned; every
-        /// other modal form it opens is handed once to dialog (run from the message loop, so it may click).
-        /// </summary>
-        private static List<string> Answer(Action act, Action<Form> dialog = null, DialogResult reply = DialogResult.OK)
-        {
-            var messages = new List<string>();
-            var seen = new HashSet<Form>();
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    if (!form.Visible || !form.Modal || !seen.Add(form))
-                    {
-                        continue;
-                    }
-                    if (form.GetType().Name == "MessageBoxForm")
-                    {
-                        messages.Add(Get<string>(form, "msgbox_text"));
-                        form.DialogResult = reply;
-                    }
-                    else if (dialog != null)
-                    {
-                        Form shown = form;
-                        shown.BeginInvoke(new Action(() => dialog(shown)));
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                act();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-            return messages;
-        }
-
-        private static string Unique(string prefix)
-        {
-            return prefix + Guid.NewGuid().ToString("N").Substring(0, 10);
-        }
-
-        /// <summary>A registered member; TypeId 4 and up needs no hang-up to log in.</summary>
-        private static int NewUser(string no, string pass, int typeId = 4)
-        {
-            var user = new Business.UserDB();
-            user.UserModel = new NortaTo.Model.User { No = no, Pass = pass, Name = no, TypeId = typeId };
-            return user.Update();
         }
 
         private static void AddFund(int userId, decimal money)
@@ -179,8 +100,8 @@ namespace NortaTo.Tests
         /// <summary>Types the credentials into the login form and clicks the login button; returns the message boxes.</summary>
         private List<string> LogIn(Client.UserLogin login, string no, string pass)
         {
-            Type(login, "txtNo", no);
-            Type(login, "txtPass", pass);
+            Enter(login, "txtNo", no);
+            Enter(login, "txtPass", pass);
             return Answer(() => Click(login, "btnLogin_Click"));
         }
 
@@ -200,7 +121,7 @@ namespace NortaTo.Tests
         [Fact]
         public void LoginReachesMainShowingBalancesAndClosingMainEndsTheProgram()
         {
-            string no = Unique("c");
+            string no = UniqueText("c");
             int userId = NewUser(no, "pw");
             AddFund(userId, 100);
             AddGold(userId, 30);
@@ -223,7 +144,7 @@ namespace NortaTo.Tests
         [Fact]
         public void LoginRefusesEmptyFieldsAndAWrongPasswordInItsList()
         {
-            string no = Unique("c");
+            string no = UniqueText("c");
             NewUser(no, "pw");
             Client.UserLogin login = OpenLogin();
 
@@ -238,7 +159,7 @@ namespace NortaTo.Tests
         [Fact]
         public void LoginRefusesAnAccountAlreadyOnline()
         {
-            string no = Unique("c");
+            string no = UniqueText("c");
             var use = new Business.UseDB();
             use.UseModel = new NortaTo.Model.Use { UserId = NewUser(no, "pw"), OnLineState = 1 };
             use.Update();
@@ -253,16 +174,16 @@ namespace NortaTo.Tests
         [Fact]
         public void LoginOfAHangUpMemberNeedsItsHangUpBoundOnlineAndOnAnotherMachine()
         {
-            string pass = Unique("p");
-            string none = Unique("c"), offline = Unique("c"), stopped = Unique("c"), unbound = Unique("c"), here = Unique("c");
+            string pass = UniqueText("p");
+            string none = UniqueText("c"), offline = UniqueText("c"), stopped = UniqueText("c"), unbound = UniqueText("c"), here = UniqueText("c");
             NewUser(none, pass, 1);
-            AddHangUp(NewUser(offline, pass, 1), 0, 1, Unique("h"), "127.0.0.1");
-            AddHangUp(NewUser(stopped, pass, 1), 1, 0, Unique("h"), "127.0.0.1");
+            AddHangUp(NewUser(offline, pass, 1), 0, 1, UniqueText("h"), "127.0.0.1");
+            AddHangUp(NewUser(stopped, pass, 1), 1, 0, UniqueText("h"), "127.0.0.1");
             AddHangUp(NewUser(unbound, pass, 1), 1, 1, "binduser01", "127.0.0.1");
-            AddHangUp(NewUser(here, pass, 4), 1, 1, Unique("h"), NortaTo.Common.FormBase.GetIP());
+            AddHangUp(NewUser(here, pass, 4), 1, 1, UniqueText("h"), NortaTo.Common.FormBase.GetIP());
             // A number on the login's whitelist skips the 24-question gate (whose count reads the
             // Gold table, named by a hidden string); the unique password picks this run's account.
-            AddHangUp(NewUser("user024", pass, 1), 1, 1, Unique("h"), "127.0.0.1");
+            AddHangUp(NewUser("user024", pass, 1), 1, 1, UniqueText("h"), "127.0.0.1");
             Client.UserLogin login = OpenLogin();
 
             var messages = new List<string>();
@@ -281,7 +202,7 @@ namespace NortaTo.Tests
         [Fact]
         public void GoldAddBuysPointsWithCashAtConfigsMoneyToGold()
         {
-            string no = Unique("c");
+            string no = UniqueText("c");
             int userId = NewUser(no, "pw");
             AddFund(userId, 100);
             int ratio = (int)new Business.ConfigDB().GetModel(1).MoneyToGold;
@@ -291,7 +212,7 @@ namespace NortaTo.Tests
             Client.GoldAdd goldAdd = Application.OpenForms.OfType<Client.GoldAdd>().Single(f => Field(f, "Main") == main);
             Assert.Equal("100", Get<Label>(goldAdd, "lblMoney").Text);
             Assert.Equal("0", Get<Label>(goldAdd, "lblGold").Text);
-            Type(goldAdd, "txtMoney", "50");
+            Enter(goldAdd, "txtMoney", "50");
             List<string> messages = Answer(() => Click(goldAdd, "btnSure_Click"));
 
             Assert.Equal(new[] { "操作成功" }, messages);
@@ -302,7 +223,7 @@ namespace NortaTo.Tests
         [Fact]
         public void GoldAddGivesPointsToAnotherMember()
         {
-            string no = Unique("c"), member = Unique("c");
+            string no = UniqueText("c"), member = UniqueText("c");
             int userId = NewUser(no, "pw");
             int memberId = NewUser(member, "pw");
             AddGold(userId, 30);
@@ -311,8 +232,8 @@ namespace NortaTo.Tests
             Client.GoldAdd goldAdd = Application.OpenForms.OfType<Client.GoldAdd>().Single(f => Field(f, "Main") == main);
 
             Get<RadioButton>(goldAdd, "rdiBtnOut").Checked = true;
-            Type(goldAdd, "txtUserNo", member);
-            Type(goldAdd, "txtMoney", "20");
+            Enter(goldAdd, "txtUserNo", member);
+            Enter(goldAdd, "txtMoney", "20");
             List<string> messages = Answer(() => Click(goldAdd, "btnSure_Click"));
 
             Assert.Equal(new[] { "确认要从会员积分账号中退回分值吗？", "操作成功" }, messages);
@@ -324,7 +245,7 @@ namespace NortaTo.Tests
         [Fact]
         public void GoldAddRefusesBadAmountsShortBalancesUnknownMembersAndACancelWithoutWriting()
         {
-            string no = Unique("c"), unknown = Unique("c"), member = Unique("c");
+            string no = UniqueText("c"), unknown = UniqueText("c"), member = UniqueText("c");
             int userId = NewUser(no, "pw");
             NewUser(member, "pw");
             AddFund(userId, 100);
@@ -336,17 +257,17 @@ namespace NortaTo.Tests
             string tooMuch = (100 * ratio + 10).ToString();
             var messages = new List<string>();
 
-            Type(goldAdd, "txtMoney", "0");
+            Enter(goldAdd, "txtMoney", "0");
             messages.AddRange(Answer(() => Click(goldAdd, "btnSure_Click")));
-            Type(goldAdd, "txtMoney", tooMuch);
+            Enter(goldAdd, "txtMoney", tooMuch);
             messages.AddRange(Answer(() => Click(goldAdd, "btnSure_Click")));
             Get<RadioButton>(goldAdd, "rdiBtnOut").Checked = true;
-            Type(goldAdd, "txtMoney", "40");
+            Enter(goldAdd, "txtMoney", "40");
             messages.AddRange(Answer(() => Click(goldAdd, "btnSure_Click")));
-            Type(goldAdd, "txtUserNo", unknown);
-            Type(goldAdd, "txtMoney", "10");
+            Enter(goldAdd, "txtUserNo", unknown);
+            Enter(goldAdd, "txtMoney", "10");
             messages.AddRange(Answer(() => Click(goldAdd, "btnSure_Click")));
-            Type(goldAdd, "txtUserNo", member);
+            Enter(goldAdd, "txtUserNo", member);
             messages.AddRange(Answer(() => Click(goldAdd, "btnSure_Click"), null, DialogResult.Cancel));
 
             Assert.Equal(new[] { "请输入充值点数", "您剩余金额不足以充值" + tooMuch, "会员余额不足于退回40分值",
@@ -358,20 +279,20 @@ namespace NortaTo.Tests
         [Fact]
         public void ReportAddSavesANewReportAndThenAnEditOfIt()
         {
-            string no = Unique("c");
+            string no = UniqueText("c");
             int userId = NewUser(no, "pw");
             Client.Main main = LogInToMain(no);
             Click(main, "btnReportList_Click");
             Client.ReportList list = Application.OpenForms.OfType<Client.ReportList>().Single(l => l.Login == main.Login);
-            string name = Unique("r");
+            string name = UniqueText("r");
             Form added = null;
 
             Answer(() => Click(list, "btnAdd_Click"), f =>
             {
                 added = f;
-                Type(f, "txtName", name);
-                Type(f, "txtSmallNo", "small01");
-                Type(f, "txtRemark", "first");
+                Enter(f, "txtName", name);
+                Enter(f, "txtSmallNo", "small01");
+                Enter(f, "txtRemark", "first");
                 Click(f, "btnSure_Click");
             });
             var report = new Business.ReportDB();
@@ -392,7 +313,7 @@ namespace NortaTo.Tests
             Answer(() => new Client.ReportAdd(list, id).ShowDialog(), f =>
             {
                 shownName = Get<TextBox>(f, "txtName").Text;
-                Type(f, "txtRemark", "edited");
+                Enter(f, "txtRemark", "edited");
                 Click(f, "btnSure_Click");
             });
 
@@ -406,7 +327,7 @@ namespace NortaTo.Tests
         [Fact]
         public void AdAddCopiesThePromotionTextWithTheEncryptedNumberAndRestoresIt()
         {
-            string no = Unique("c");
+            string no = UniqueText("c");
             NewUser(no, "pw");
             Client.Main main = LogInToMain(no);
 
@@ -425,8 +346,8 @@ namespace NortaTo.Tests
         [Fact]
         public void MainShowsTheDesktopOfTheUsersHangUpMachine()
         {
-            string no = Unique("c"), alone = Unique("c");
-            AddHangUp(NewUser(no, "pw"), 1, 1, Unique("h"), "127.0.0.1");
+            string no = UniqueText("c"), alone = UniqueText("c");
+            AddHangUp(NewUser(no, "pw"), 1, 1, UniqueText("h"), "127.0.0.1");
             NewUser(alone, "pw");
             var server = new DeskNet.UdpClientServer();
             try

@@ -7,6 +7,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using NortaTo.DBUtility;
 using Xunit;
+using static NortaTo.Tests.Biz;
+using static NortaTo.Tests.FormDriver;
 
 namespace NortaTo.Tests
 {
@@ -18,16 +20,10 @@ namespace NortaTo.Tests
     public class ServerTests : IDisposable
     {
         private readonly List<Server.UserLogin> logins = new List<Server.UserLogin>();
-        /// <summary>Dialogs are hidden, not disposed, when they close; left to the finalizer they fail.</summary>
-        private static readonly List<Form> dialogs = new List<Form>();
 
         public void Dispose()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().Concat(dialogs).ToArray())
-            {
-                form.Dispose();
-            }
-            dialogs.Clear();
+            DisposeForms();
             // The login's UDP server holds the rendezvous port until it is disposed.
             foreach (Server.UserLogin login in logins)
             {
@@ -36,99 +32,11 @@ namespace NortaTo.Tests
         }
 
         #region Helpers
-        private static object Field(object target, string name)
-        {
-            for (Type type = target.GetType(); type != null; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (field != null)
-                {
-                    return field.GetValue(target);
-                }
-            }
-            throw new MissingFieldException(target.GetType().Name, name);
-        }
-
-        private static T Get<T>(object target, string name)
-        {
-            return (T)Field(target, name);
-        }
-
-        private static void Enter(object form, string textBox, string text)
-        {
-            Get<TextBox>(form, textBox).Text = text;
-        }
-
         /// <summary>Calls an event handler of the form as a click would.</summary>
         private static void Click(object form, string handler, EventArgs e = null)
         {
             form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                 .Invoke(form, new object[] { null, e });
-        }
-
-        /// <summary>
-        /// Runs act; every message box it shows is closed and its text returned; every other modal
-        /// form it opens is handed once to dialog (which runs from the message loop, so it may click;
-        /// when it fails, its form is closed and the failure thrown here).
-        /// </summary>
-        private static List<string> Answer(Action act, Action<Form> dialog = null)
-        {
-            var messages = new List<string>();
-            var seen = new HashSet<Form>();
-            Exception failure = null;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    if (!form.Visible || !form.Modal || !seen.Add(form))
-                    {
-                        continue;
-                    }
-                    dialogs.Add(form);
-                    if (form.GetType().Name == "MessageBoxForm")
-                    {
-                        messages.Add(Get<string>(form, "msgbox_text"));
-                        form.Close();
-                    }
-                    else if (dialog != null)
-                    {
-                        Form shown = form;
-                        shown.BeginInvoke(new Action(() =>
-                        {
-                            try { dialog(shown); }
-                            catch (Exception ex) { failure = ex; shown.Close(); }
-                        }));
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                act();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-            if (failure != null)
-            {
-                throw new Exception("The dialog failed", failure);
-            }
-            return messages;
-        }
-
-        private static string Unique(string prefix)
-        {
-            return prefix + Guid.NewGuid().ToString("N").Substring(0, 10);
-        }
-
-        private static int NewUser(string no, string pass)
-        {
-            var user = new Business.UserDB();
-            user.UserModel = new NortaTo.Model.User { No = no, Pass = pass, Name = no, TypeId = 0 };
-            return user.Update();
         }
 
         private static void AddFund(int userId, decimal money, string name = "初始")
@@ -145,7 +53,7 @@ namespace NortaTo.Tests
         private static int HangUpOf(int userId, int onLineState)
         {
             var hangUp = new Business.HangUpDB();
-            hangUp.HangUpModel = new NortaTo.Model.HangUp { UserId = userId, OnLineState = onLineState, No = Unique("h") };
+            hangUp.HangUpModel = new NortaTo.Model.HangUp { UserId = userId, OnLineState = onLineState, No = UniqueText("h") };
             return hangUp.Update();
         }
 
@@ -172,8 +80,8 @@ namespace NortaTo.Tests
 
         private Server.Main LogInToMain(out int userId)
         {
-            string no = Unique("s");
-            userId = NewUser(no, "pw");
+            string no = UniqueText("s");
+            userId = NewUser(no, "pw", 0);
             return MainOf(LogIn(no, "pw"));
         }
         #endregion
@@ -181,8 +89,8 @@ namespace NortaTo.Tests
         [Fact]
         public void LoginOpensMainAndHidesItself()
         {
-            string no = Unique("s");
-            NewUser(no, "pw");
+            string no = UniqueText("s");
+            NewUser(no, "pw", 0);
 
             Server.UserLogin login = LogIn(no, "pw");
 
@@ -196,8 +104,8 @@ namespace NortaTo.Tests
         [Fact]
         public void LoginRefusesEmptyFieldsAndWrongPasswordInItsList()
         {
-            string no = Unique("s");
-            NewUser(no, "pw");
+            string no = UniqueText("s");
+            NewUser(no, "pw", 0);
             var login = new Server.UserLogin();
             logins.Add(login);
             login.Show();
@@ -222,8 +130,8 @@ namespace NortaTo.Tests
         [Fact]
         public void LoginRefusesAUserWhoseHangUpIsOnline()
         {
-            string no = Unique("s");
-            HangUpOf(NewUser(no, "pw"), 1);
+            string no = UniqueText("s");
+            HangUpOf(NewUser(no, "pw", 0), 1);
             var messages = new List<string>();
 
             Server.UserLogin login = LogIn(no, "pw", messages);
@@ -235,8 +143,8 @@ namespace NortaTo.Tests
         [Fact]
         public void DeviceBoundElsewhereOpensEnvironmentAddWhichRebindsToThisMachine()
         {
-            string no = Unique("s");
-            int userId = NewUser(no, "pw");
+            string no = UniqueText("s");
+            int userId = NewUser(no, "pw", 0);
             var environment = new Business.EnvironmentDB();
             environment.EnvironmentModel = new NortaTo.Model.Environment { UserId = userId, TypeId = 1, State = 1, CpuNo = "OTHER-CPU", Cpu = "Other" };
             int environmentId = environment.Update();
@@ -257,7 +165,7 @@ namespace NortaTo.Tests
         [Fact]
         public void RegisterLinkRegistersAMemberWhoCanLogIn()
         {
-            string no = Unique("s");
+            string no = UniqueText("s");
             var login = new Server.UserLogin();
             logins.Add(login);
             login.Show();
@@ -280,8 +188,8 @@ namespace NortaTo.Tests
         [Fact]
         public void UserRegRefusesEmptyFieldsAndATakenNumber()
         {
-            string no = Unique("s");
-            NewUser(no, "pw");
+            string no = UniqueText("s");
+            NewUser(no, "pw", 0);
             var reg = new Business.UserReg();
             reg.Show();
 
@@ -414,8 +322,8 @@ namespace NortaTo.Tests
         [Fact]
         public void OperationAddCompletesTheHangUpsOperationAndMainRelists()
         {
-            string no = Unique("s");
-            int userId = NewUser(no, "pw");
+            string no = UniqueText("s");
+            int userId = NewUser(no, "pw", 0);
             var operation = new Business.OperationDB();
             operation.OperationModel = new NortaTo.Model.Operation { UserId = userId, HangUpId = HangUpOf(userId, 0), State = 5, ClassName = "宝贝" };
             int operationId = operation.Update();
@@ -523,8 +431,8 @@ namespace NortaTo.Tests
             int userId;
             Server.Main main = LogInToMain(out userId);
             AddFund(userId, 100);
-            string other = Unique("s");
-            int otherId = NewUser(other, "pw");
+            string other = UniqueText("s");
+            int otherId = NewUser(other, "pw", 0);
             var list = new Server.FundList(main.Login);
             list.Show();
 
@@ -547,7 +455,7 @@ namespace NortaTo.Tests
             int userId;
             Server.Main main = LogInToMain(out userId);
             AddFund(userId, 10);
-            string unknown = Unique("none");
+            string unknown = UniqueText("none");
             var zhuan = new Server.FundZhuan(main.Login);
             zhuan.Show();
 

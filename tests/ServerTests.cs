@@ -281,15 +281,22 @@ namespace NortaTo.Tests
             int userId;
             Server.Main main = LogInToMain(out userId);
             AddFund(userId, 100);
+            Sql("insert into Bond(UserId, Name, Money, AddTime) values (@UserId, '他人', 30, now())", new SqlParameter("@UserId", UniqueId()));
+            int rows = -1;
+            string count = null;
 
             List<string> messages = Answer(() => Click(main, "lnkLblBond_LinkClicked"), bond =>
             {
                 Enter(bond, "txtMoney", "30");
                 Click(bond, "btnSure_Click");
+                rows = Get<DataGridView>(bond, "dgvInfo").Rows.Count;
+                count = Get<Label>(bond, "lblAllCount").Text;
                 bond.Close();
             });
 
             Assert.Equal(new[] { "处理成功！" }, messages);
+            Assert.Equal(1, rows);
+            Assert.Equal("共查找到1条记录", count);
             Assert.Equal("闲息余额:70", main.lnkLblMoney.Text);
             Assert.Equal("代金余额:30", main.lnkLblBond.Text);
             Assert.Equal(70m, Fund(userId));

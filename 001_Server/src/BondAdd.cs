@@ -31,6 +31,7 @@ namespace Server
             // PageSize must be set before the first bind, because the paging query and the page
             // count both use it.
             PageSize = 9;
+            @where = "UserId=" + Login.UserModel.Id;
             //当前闲息余额
             lblMoney.Text = ToFloat((this.Fund.GetBalance("UserId=" + Login.UserModel.Id)).ToString()).ToString();
             //当前代金券余额

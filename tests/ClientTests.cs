@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -347,8 +348,15 @@ namespace NortaTo.Tests
         public void MainShowsTheDesktopOfTheUsersHangUpMachine()
         {
             string no = UniqueText("c"), alone = UniqueText("c");
-            AddHangUp(NewUser(no, "pw"), 1, 1, UniqueText("h"), "127.0.0.1");
+            int userId = NewUser(no, "pw");
+            AddHangUp(userId, 1, 1, UniqueText("h"), "127.0.0.1");
             NewUser(alone, "pw");
+            // The 10 receiving addresses an earlier session of the same member left when it was not closed.
+            for (int i = 0; i < 10; i++)
+            {
+                Sql("insert into IpPort(UserId, TypeId, IpPoint, State) values (@UserId, 2, @IpPoint, 0)",
+                    new SqlParameter("@UserId", userId), new SqlParameter("@IpPoint", "127.0.0.1:" + (40000 + i)));
+            }
             var server = new DeskNet.UdpClientServer();
             try
             {

@@ -56,6 +56,12 @@ namespace DeskNet
 		//添加连接信息
 		public void AddIpPort(int UserId)
 		{
+			//本次登记取代本会员以前登记的接收地址（未关闭的会话留下的）
+			DataSet old = NortaTo.DBUtility.DbHelperSQL.Query("select Id from IpPort where UserId=@UserId and TypeId=2", new System.Data.SqlClient.SqlParameter("@UserId", UserId));
+			foreach (DataRow row in old.Tables[0].Rows)
+			{
+				this.IpPort.Delete(Convert.ToInt32(row["Id"]));
+			}
 			for (int i = 0; i < 10; i++)
 			{
 				UdpClientImageS[i].AddIpPort(UserId, 2);

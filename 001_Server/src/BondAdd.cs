@@ -56,7 +56,7 @@ namespace Server
 
             // This is integer division. With 20 records and 9 per page it gives 2, the zero-based
             // index of the third page, which holds records 19 and 20.
-            PageCount = allCount / PageSize;
+            PageCount = (allCount - 1) / PageSize;
 
             lblAllCount.Text = "共查找到" + allCount + "条记录";
 
@@ -163,7 +163,7 @@ namespace Server
         private void lnkLblPageEnd_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // The last page index is computed the same way as PageCount.
-            this.Page = this.allCount / this.PageSize;
+            this.Page = (this.allCount - 1) / this.PageSize;
             this.dgvInfoBind();
         }
 

@@ -128,6 +128,10 @@ namespace Server
             else
             {
                 this.iPlay = 0;
+                if (this.dgvInfo.Rows.Count > 0)
+                {
+                    this.Play();
+                }
             }
         }
 
@@ -148,6 +152,11 @@ namespace Server
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
+            }
+            if (disposing && (this.tPlay != null))
+            {
+                this.tPlay.Stop();
+                this.tPlay.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -172,6 +172,7 @@ namespace Server
                 UserModel.Pass = txtPass.Text;
                 //用户登录方法
                 dsLogin = userBll.Login(UserModel, FromType);
+                isLogion = false;
                 if (dsLogin.Tables[0].Rows[0]["UserState"].ToString() == "sucess")
                 {
                     //赋值
@@ -313,6 +314,10 @@ namespace Server
             string path = Application.StartupPath + "\\DATA\\user_info.ini";
             if (!File.Exists(path))
             {
+                if (!chkBoxPass.Checked)
+                {
+                    return;
+                }
                 FileStream fs = File.Create(path);
                 fs.Close();
             }

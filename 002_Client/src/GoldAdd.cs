@@ -71,6 +71,11 @@ namespace Client
 
             if (rdiBtnIn.Checked)
             {
+                if (Config.GetModel(1).MoneyToGold <= 0)
+                {
+                    MessageBox.Show("分值转换比例不能小于0，请先联系厅房设置分值转换比例");
+                    return;
+                }
                 // The points asked for are converted back to cash before comparing. For example,
                 // 100 points at a ratio of 10 needs a cash balance of at least 10. The ratio is
                 // read fresh from config 1 here.
@@ -142,7 +147,6 @@ namespace Client
             int First = Gold.Update();
             if (First > 0 && rdiBtnIn.Checked)
             {
-                MessageBox.Show("操作成功");
                 Fund.FundModel.Name = Name + "分值";
                 // Cash is charged at points divided by the ratio. For example, 100 points at a
                 // ratio of 10 gives a fund entry of -10. The ratio check above has already
@@ -153,6 +157,17 @@ namespace Client
                 Fund.FundModel.Creator = Login.UserModel.Id;
                 Fund.FundModel.CreatorType = 1;
                 First = Fund.Update();
+                if (First > 0)
+                {
+                    MessageBox.Show("操作成功");
+                }
+                else
+                {
+                    // The cash entry was not stored, so the points entry is reversed.
+                    Gold.GoldModel.Money = -Gold.GoldModel.Money;
+                    Gold.Update();
+                    MessageBox.Show("操作失败");
+                }
                 txtMoney.Text = "";
             }
             else if (First > 0 && rdiBtnOut.Checked)
@@ -232,15 +247,16 @@ namespace Client
 
         private void btnPageSure_Click(object sender, EventArgs e)
         {
-            string RegexStr = @"[\d]{1,24}";
+            string RegexStr = @"^[\d]{1,24}$";
             Regex Re = new Regex(RegexStr);
-            if (!Re.IsMatch(txtPage.Text))
+            int PageNo;
+            if (!Re.IsMatch(txtPage.Text) || !int.TryParse(txtPage.Text, out PageNo))
             {
                 MessageBox.Show("跳转页必须在页码范围之内");
                 return;
             }
             //系统的页码是从0开始的。将当前输入页码减1
-            Page = int.Parse(txtPage.Text) - 1;
+            Page = PageNo - 1;
             // An entered page "0" would become -1, so it is clamped to the first page.
             if (Page < 0)
             {

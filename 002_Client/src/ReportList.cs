@@ -43,6 +43,8 @@ namespace Client
 
         public UserLogin Login;
 
+        private string baseWhere;
+
         Business.UserDB User = new Business.UserDB();
 
         public ReportList(UserLogin _userLogin)
@@ -451,7 +453,10 @@ namespace Client
         /// <param name="e"></param>
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            where += StringTable.Get(10004) + txtKeyword.Text.Replace("'", "''") + StringTable.Get(5260);
+            if (baseWhere == null)
+                baseWhere = where;
+            where = baseWhere + StringTable.Get(10004) + txtKeyword.Text.Replace("'", "''") + StringTable.Get(5260);
+            Page = 0;
             dgvInfoBind();
         }
 

@@ -84,6 +84,10 @@ namespace Client
                         //使用初始化文件中的服务器
                         WebClient downWebClient = new WebClient();
                         downWebClient.Proxy = null;
+                        if (!System.IO.Directory.Exists(Application.StartupPath + @"\需要下载设置"))
+                        {
+                            System.IO.Directory.CreateDirectory(Application.StartupPath + @"\需要下载设置");
+                        }
                         //文件下载完成的事件
                         downWebClient.DownloadFileCompleted += new AsyncCompletedEventHandler(downWebClient_DownloadFileCompleted);
                         //开始下载文件
@@ -177,6 +181,7 @@ namespace Client
                     dsLogin = userBll.Login(UserModel, FromType);
                 }
 
+                isLogion = false;
                 if (dsLogin.Tables[0].Rows[0]["State"].ToString() == "OK")
                 {
                     UserModel = userBll.DataRowToModel(dsLogin.Tables[1].Rows[0]);
@@ -412,13 +417,17 @@ namespace Client
         /// <param name="e"></param>
         void downWebClient_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            if (File.Exists(Application.StartupPath + @"\需要下载设置\setup.exe"))
+            if (e.Error == null && !e.Cancelled && File.Exists(Application.StartupPath + @"\需要下载设置\setup.exe"))
             {
                 Process.Start(Application.StartupPath + @"\需要下载设置\setup.exe", "");
                 Application.Exit();
             }
             else
             {
+                if (File.Exists(Application.StartupPath + @"\需要下载设置\setup.exe"))
+                {
+                    File.Delete(Application.StartupPath + @"\需要下载设置\setup.exe");
+                }
                 MessageBox.Show("升级文件下载失败！访问官网下载软件！");
                 Process.Start("http://www.homepage.example");
             }

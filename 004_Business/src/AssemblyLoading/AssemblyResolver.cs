@@ -2,6 +2,7 @@ namespace AssemblyLoading
 {
     using System;
     using System.IO;
+    using System.Linq;
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Security.Cryptography;
@@ -78,11 +79,11 @@ namespace AssemblyLoading
                                 if (flag) {
                                     // Assemblies that cannot be loaded from a byte array are
                                     // written to a folder under the temp path named after the
-                                    // resource and loaded from disk. An existing file is reused,
-                                    // not overwritten.
+                                    // resource and loaded from disk. An existing file is reused
+                                    // only when its contents match; otherwise it is overwritten.
                                     string path2 = System.IO.Path.Combine(System.IO.Path.GetTempPath(), manifestResourceName);
                                     string path = System.IO.Path.Combine(path2, name + e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.e8Z2cyNK3(8952));
-                                    if (!System.IO.File.Exists(path)) {
+                                    if (!System.IO.File.Exists(path) || !System.IO.File.ReadAllBytes(path).SequenceEqual(buffer)) {
                                         System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(path));
                                         System.IO.FileStream fileStream = new System.IO.FileStream(path, FileMode.Create, FileAccess.Write);
                                         fileStream.Write(buffer, 0, buffer.Length);

@@ -11,6 +11,7 @@ namespace Business
     public class BaseDB
     {
         private NortaTo.BLL.Base BaseBLL = new NortaTo.BLL.Base();
+        private static readonly object DbHelperLock = new object();
         private string _OrderByType;
         private string _OrderByKey;
         private string _TableName;
@@ -60,10 +61,13 @@ namespace Business
             }
             else
             {
-                DbHelperSQL.tableName = this.tableName;
-                DbHelperSQL.OrderByType = this.OrderByType;
-                DbHelperSQL.OrderByKey = this.OrderByKey;
-                set = DbHelperSQL.SearchPageDS(Page, PageSize, Where);
+                lock (DbHelperLock)
+                {
+                    DbHelperSQL.tableName = this.tableName;
+                    DbHelperSQL.OrderByType = this.OrderByType;
+                    DbHelperSQL.OrderByKey = this.OrderByKey;
+                    set = DbHelperSQL.SearchPageDS(Page, PageSize, Where);
+                }
             }
             return set;
         }
@@ -74,10 +78,13 @@ namespace Business
             {
                 return this.BaseClient.SearchPageDSCount(Page, PageSize, Where, this.tableName, this.OrderByType, this.OrderByKey);
             }
-            DbHelperSQL.tableName = this.tableName;
-            DbHelperSQL.OrderByType = this.OrderByType;
-            DbHelperSQL.OrderByKey = this.OrderByKey;
-            return DbHelperSQL.SearchPageDSCount(Page, PageSize, Where);
+            lock (DbHelperLock)
+            {
+                DbHelperSQL.tableName = this.tableName;
+                DbHelperSQL.OrderByType = this.OrderByType;
+                DbHelperSQL.OrderByKey = this.OrderByKey;
+                return DbHelperSQL.SearchPageDSCount(Page, PageSize, Where);
+            }
         }
 
         public int UpdateField(int id, string strValue)

@@ -28,7 +28,7 @@ namespace Business
             OrderByType = orderbyType.desc;
         }
         /// <summary>
-        /// If BondModel is null, BondWeb becomes null and later field copies into it throw.
+        /// If BondModel is null, BondWeb becomes null.
         /// </summary>
         private void ModelToWeb()
         {
@@ -38,6 +38,10 @@ namespace Business
             }
             else
             {
+                if (BondWeb == null)
+                {
+                    BondWeb = new Business.Bond.Bond();
+                }
                 BondWeb.Id = BondModel.Id;
                 BondWeb.UserId = BondModel.UserId;
                 BondWeb.Name = BondModel.Name;
@@ -61,6 +65,10 @@ namespace Business
             }
             else
             {
+                if (BondModel == null)
+                {
+                    BondModel = new NortaTo.Model.Bond();
+                }
                 BondModel.Id = BondWeb.Id;
                 BondModel.UserId = BondWeb.UserId;
                 BondModel.Name = BondWeb.Name;

@@ -25,6 +25,9 @@ namespace Business {
                 return;
             }
 
+            if (CityWeb == null) {
+                CityWeb = new Business.City.City();
+            }
             CityWeb.CityID = CityModel.CityID;
             CityWeb.CityName = CityModel.CityName;
             CityWeb.CityName = CityModel.CityName;
@@ -37,6 +40,9 @@ namespace Business {
                 return;
             }
 
+            if (CityModel == null) {
+                CityModel = new NortaTo.Model.City();
+            }
             CityModel.CityID = CityWeb.CityID;
             CityModel.CityName = CityWeb.CityName;
             CityModel.CityName = CityWeb.CityName;

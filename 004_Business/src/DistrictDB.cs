@@ -37,6 +37,8 @@ namespace Business
                 DistrictWeb=null;
             else
             {
+                   if (null == DistrictWeb)
+                       DistrictWeb = new Business.District.District();
                    DistrictWeb.Id=DistrictModel.Id;
                    DistrictWeb.DisName=DistrictModel.DisName;
                    DistrictWeb.DisName=DistrictModel.DisName;
@@ -55,6 +57,8 @@ namespace Business
                 DistrictModel=null;
             else
             {
+                   if (null == DistrictModel)
+                       DistrictModel = new NortaTo.Model.District();
                    DistrictModel.Id=DistrictWeb.Id;
                    DistrictModel.DisName=DistrictWeb.DisName;
                    DistrictModel.DisName=DistrictWeb.DisName;

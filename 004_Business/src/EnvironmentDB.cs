@@ -90,6 +90,10 @@ namespace Business
             {
                 // Copies field by field into the existing EnvironmentModel instance, so any
                 // reference previously returned by GetModel sees these values too.
+                if (EnvironmentModel == null)
+                {
+                    EnvironmentModel = new NortaTo.Model.Environment();
+                }
                 EnvironmentModel.Id = EnvironmentWeb.Id;
                 EnvironmentModel.Name = EnvironmentWeb.Name;
                 EnvironmentModel.UserId = EnvironmentWeb.UserId;
@@ -180,6 +184,10 @@ namespace Business
             if (EnvironmentModel == null)
             {
                 EnvironmentModel = new NortaTo.Model.Environment();
+            }
+            if (EnvironmentWeb == null)
+            {
+                EnvironmentWeb = new Business.Environment.Environment();
             }
             // Runs before the branch, so the web object is filled even when the local branch is
             // used.

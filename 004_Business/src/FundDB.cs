@@ -34,6 +34,11 @@ namespace Business
                 return;
             }
 
+            if (this.FundWeb == null)
+            {
+                this.FundWeb = new Business.Fund.Fund();
+            }
+
             // Must stay in step with WebToModel, field for field, including Order_no.
             this.FundWeb.Id = this.FundModel.Id;
             this.FundWeb.UserId = this.FundModel.UserId;
@@ -55,6 +60,11 @@ namespace Business
             {
                 this.FundModel = null;
                 return;
+            }
+
+            if (this.FundModel == null)
+            {
+                this.FundModel = new NortaTo.Model.Fund();
             }
 
             this.FundModel.Id = this.FundWeb.Id;

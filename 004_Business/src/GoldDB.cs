@@ -54,6 +54,10 @@ namespace Business
             }
             else
             {
+                if (GoldWeb == null)
+                {
+                    GoldWeb = new Business.Gold.Gold();
+                }
                 GoldWeb.Id = GoldModel.Id;
                 GoldWeb.UserId = GoldModel.UserId;
                 GoldWeb.Name = GoldModel.Name;
@@ -79,6 +83,10 @@ namespace Business
             }
             else
             {
+                if (GoldModel == null)
+                {
+                    GoldModel = new NortaTo.Model.Gold();
+                }
                 // Order_no is copied last here but in the same set of fields as ModelToWeb, so
                 // both directions carry identical columns.
                 GoldModel.Id = GoldWeb.Id;

@@ -41,6 +41,8 @@ namespace Business
             HangUpWeb=null;
             else
             {
+                if(null==HangUpWeb)
+                HangUpWeb=new Business.HangUp.HangUp();
                 HangUpWeb.Id=HangUpModel.Id;
                 HangUpWeb.UserId=HangUpModel.UserId;
                 HangUpWeb.No=HangUpModel.No;
@@ -72,6 +74,8 @@ namespace Business
             HangUpModel=null;
             else
             {
+                if(null==HangUpModel)
+                HangUpModel=new NortaTo.Model.HangUp();
                 HangUpModel.Id=HangUpWeb.Id;
                 HangUpModel.UserId=HangUpWeb.UserId;
                 HangUpModel.No=HangUpWeb.No;

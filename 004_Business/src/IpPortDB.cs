@@ -35,6 +35,10 @@ namespace Business
                 this.IpPortWeb = null;
                 return;
             }
+            if (this.IpPortWeb == null)
+            {
+                this.IpPortWeb = new Business.IpPort.IpPort();
+            }
             this.IpPortWeb.Id = this.IpPortModel.Id;
             this.IpPortWeb.UserId = this.IpPortModel.UserId;
             this.IpPortWeb.TypeId = this.IpPortModel.TypeId;
@@ -54,6 +58,10 @@ namespace Business
             {
                 this.IpPortModel = null;
                 return;
+            }
+            if (this.IpPortModel == null)
+            {
+                this.IpPortModel = new NortaTo.Model.IpPort();
             }
             this.IpPortModel.Id = this.IpPortWeb.Id;
             this.IpPortModel.UserId = this.IpPortWeb.UserId;

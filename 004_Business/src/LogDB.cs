@@ -54,6 +54,10 @@ namespace Business
             }
             else
             {
+                if (LogWeb == null)
+                {
+                    LogWeb = new Business.Log.Log();
+                }
                 // The log model uses lower-case member names such as id and logTime, and both
                 // directions copy the same seven fields.
                 LogWeb.id = LogModel.id;
@@ -76,6 +80,10 @@ namespace Business
             }
             else
             {
+                if (LogModel == null)
+                {
+                    LogModel = new NortaTo.Model.Log();
+                }
                 LogModel.id = LogWeb.id;
                 LogModel.UserId = LogWeb.UserId;
                 LogModel.logTime = LogWeb.logTime;

@@ -29,7 +29,7 @@ namespace Business
         }
         /// <summary>
         /// Copies fields into the reused MessageLookWeb instance. If the model is null,
-        /// MessageLookWeb is set to null and stays null, so any later copy into it throws.
+        /// MessageLookWeb is set to null; a later copy creates a new instance first.
         /// </summary>
         private void ModelToWeb()
         {
@@ -39,6 +39,10 @@ namespace Business
             }
             else
             {
+                if (MessageLookWeb == null)
+                {
+                    MessageLookWeb = new Business.MessageLook.MessageLook();
+                }
                 MessageLookWeb.Id = MessageLookModel.Id;
                 MessageLookWeb.Name = MessageLookModel.Name;
                 MessageLookWeb.UserId = MessageLookModel.UserId;
@@ -52,8 +56,8 @@ namespace Business
 
         }
         /// <summary>
-        /// A null service result also nulls MessageLookModel. After that, WebToModel itself cannot
-        /// repopulate the model until a new instance is assigned.
+        /// A null service result also nulls MessageLookModel. A later non-null result is copied
+        /// into a new instance.
         /// </summary>
         private void WebToModel()
         {
@@ -63,6 +67,10 @@ namespace Business
             }
             else
             {
+                if (MessageLookModel == null)
+                {
+                    MessageLookModel = new NortaTo.Model.MessageLook();
+                }
                 MessageLookModel.Id = MessageLookWeb.Id;
                 MessageLookModel.Name = MessageLookWeb.Name;
                 MessageLookModel.UserId = MessageLookWeb.UserId;

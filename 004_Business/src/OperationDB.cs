@@ -41,14 +41,15 @@ namespace Business
         /// </summary>
         private void ModelToWeb()
         {
-            // A null model also nulls the web object, so the next field copy into OperationWeb
-            // would fail until something assigns it again.
+            // A null model also nulls the web object; the next field copy creates a new one.
             if (OperationModel == null)
             {
                 OperationWeb = null;
             }
             else
             {
+                if (OperationWeb == null)
+                    OperationWeb = new Operation.Operation();
                 OperationWeb.Id = OperationModel.Id;
                 OperationWeb.UserId = OperationModel.UserId;
                 OperationWeb.UseId = OperationModel.UseId;
@@ -80,14 +81,16 @@ namespace Business
         /// </summary>
         private void WebToModel()
         {
-            // A null from the service nulls the shared model field, and WebToModel then has no
-            // instance to copy into until a new one is assigned.
+            // A null from the service nulls the shared model field; the next copy creates a new
+            // instance.
             if (OperationWeb == null)
             {
                 OperationModel = null;
             }
             else
             {
+                if (OperationModel == null)
+                    OperationModel = new NortaTo.Model.Operation();
                 OperationModel.Id = OperationWeb.Id;
                 OperationModel.UserId = OperationWeb.UserId;
                 OperationModel.UseId = OperationWeb.UseId;

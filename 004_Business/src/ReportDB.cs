@@ -34,6 +34,8 @@ namespace Business
             ReportWeb=null;
             else
             {
+                   if(null==ReportWeb)
+                   ReportWeb=new Business.Report.Report();
                    ReportWeb.Id=ReportModel.Id;
                    ReportWeb.Name=ReportModel.Name;
                    ReportWeb.UserId=ReportModel.UserId;
@@ -49,8 +51,8 @@ namespace Business
         }
 
         /// <summary>
-        /// A null result from the service nulls ReportModel, and nothing in this class creates a
-        /// new one afterwards.
+        /// A null result from the service nulls ReportModel, and the next non-null result
+        /// creates a new one.
         /// </summary>
         private void WebToModel()
         {
@@ -58,6 +60,8 @@ namespace Business
             ReportModel=null;
             else
             {
+                   if(null==ReportModel)
+                   ReportModel=new NortaTo.Model.Report();
                    ReportModel.Id=ReportWeb.Id;
                    ReportModel.Name=ReportWeb.Name;
                    ReportModel.UserId=ReportWeb.UserId;

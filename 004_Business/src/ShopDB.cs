@@ -49,6 +49,10 @@ namespace Business
                 this.ShopModel = null;
                 return;
             }
+            if (this.ShopModel == null)
+            {
+                this.ShopModel = new NortaTo.Model.Shop();
+            }
             this.ShopModel.Id = this.ShopWeb.Id;
             this.ShopModel.UserId = this.ShopWeb.UserId;
             this.ShopModel.SmallNo = this.ShopWeb.SmallNo;

@@ -95,6 +95,10 @@ namespace Business
             }
             else
             {
+                if (UserConfigModel == null)
+                {
+                    UserConfigModel = new NortaTo.Model.UserConfig();
+                }
                 UserConfigModel.Id = UserConfigWeb.Id;
                 UserConfigModel.UserId = UserConfigWeb.UserId;
                 UserConfigModel.TypeId = UserConfigWeb.TypeId;

@@ -88,6 +88,10 @@ namespace Business
                 this.UserModel = null;
                 return;
             }
+            if (this.UserModel == null)
+            {
+                this.UserModel = new NortaTo.Model.User();
+            }
             this.UserModel.Id = this.UserWeb.Id;
             this.UserModel.No = this.UserWeb.No;
             this.UserModel.Name = this.UserWeb.Name;

@@ -24,7 +24,7 @@ namespace Business
             tableName = TableName.Video;
         }
         /// <summary>
-        /// If VideoModel is null, VideoWeb becomes null and later field copies into it throw.
+        /// If VideoModel is null, VideoWeb becomes null; it is recreated on the next copy.
         /// </summary>
         private void ModelToWeb()
         {
@@ -34,6 +34,10 @@ namespace Business
             }
             else
             {
+                if (VideoWeb == null)
+                {
+                    VideoWeb = new Business.Video.Video();
+                }
                 VideoWeb.Id = VideoModel.Id;
                 VideoWeb.Name = VideoModel.Name;
                 VideoWeb.OperationId = VideoModel.OperationId;
@@ -53,6 +57,10 @@ namespace Business
             }
             else
             {
+                if (VideoModel == null)
+                {
+                    VideoModel = new NortaTo.Model.Video();
+                }
                 VideoModel.Id = VideoWeb.Id;
                 VideoModel.Name = VideoWeb.Name;
                 VideoModel.OperationId = VideoWeb.OperationId;

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace DeskNet
@@ -84,10 +85,39 @@ namespace DeskNet
         public static object Deserialize(byte[] buffer)//反序列化，传入字节数组，返回对象
         {
             var bf = new BinaryFormatter();
+            bf.Binder = new RestrictedBinder();
             var ms = new MemoryStream(buffer, 0, buffer.Length, false);
             var obj = bf.Deserialize(ms);
             ms.Close();
             return obj;
+        }
+        private sealed class RestrictedBinder : SerializationBinder//仅允许本程序集类型及基础类型
+        {
+            private static readonly Type[] AllowedTypes =
+            {
+                typeof(string), typeof(decimal), typeof(DateTime), typeof(TimeSpan), typeof(Guid),
+                typeof(ArrayList), typeof(System.Net.IPEndPoint), typeof(System.Net.IPAddress)
+            };
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                var type = Type.GetType(typeName + ", " + assemblyName, false);
+                if (type == null || !IsAllowed(type))
+                    throw new SerializationException("不允许的类型: " + typeName);
+                return type;
+            }
+            private static bool IsAllowed(Type type)
+            {
+                if (type.IsArray) return IsAllowed(type.GetElementType());
+                if (type.IsGenericType)
+                {
+                    var def = type.GetGenericTypeDefinition();
+                    return (def == typeof(List<>) || def.Assembly == typeof(ObjectSerializer).Assembly)
+                        && type.GetGenericArguments().All(IsAllowed);
+                }
+                return type.IsPrimitive || type.IsEnum
+                    || type.Assembly == typeof(ObjectSerializer).Assembly
+                    || AllowedTypes.Contains(type);
+            }
         }
     }
     #endregion

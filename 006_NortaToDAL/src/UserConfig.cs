@@ -141,11 +141,91 @@ namespace NortaTo.DAL
 			}
 		}
 		/// <summary>
-		/// 更新一条数据
+		/// 更新一条数据(Id为0时增加一条数据，返回新Id；否则返回更新的行数)
 		/// </summary>
 		public int Update(NortaTo.Model.UserConfig model)
 		{
-			return Add(model);
+			if (model.Id == 0)
+			{
+				return Add(model);
+			}
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("update UserConfig set ");
+			strSql.Append("UserId=@UserId,TypeId=@TypeId,IsPay=@IsPay,IsPhone=@IsPhone,UseMoneyReturn=@UseMoneyReturn,UseMoney0=@UseMoney0,UseMoney1=@UseMoney1,UseMoney2=@UseMoney2,UseMoney3=@UseMoney3,UseMoney4=@UseMoney4,UseMoney5=@UseMoney5,UseGoldReturn=@UseGoldReturn,UseGold0=@UseGold0,UseGold1=@UseGold1,UseGold2=@UseGold2,UseGold3=@UseGold3,UseGold4=@UseGold4,UseGold5=@UseGold5,Money0=@Money0,Money1=@Money1,Money2=@Money2,Money3=@Money3,Money4=@Money4,Money5=@Money5,AgentMoney0=@AgentMoney0,AgentMoney1=@AgentMoney1,AgentMoney2=@AgentMoney2,AgentMoney3=@AgentMoney3,AgentMoney4=@AgentMoney4,AgentMoney5=@AgentMoney5,ShopMoney=@ShopMoney,AgentShopMoney=@AgentShopMoney,Creator=@Creator,CreatorType=@CreatorType");
+			strSql.Append(" where Id=@Id");
+			SqlParameter[] parameters = {
+					new SqlParameter("@Id", SqlDbType.Int,4),
+					new SqlParameter("@UserId", SqlDbType.Int,4),
+					new SqlParameter("@TypeId", SqlDbType.Int,4),
+					new SqlParameter("@IsPay", SqlDbType.Bit,1),
+					new SqlParameter("@IsPhone", SqlDbType.Bit,1),
+					new SqlParameter("@UseMoneyReturn", SqlDbType.Float,8),
+					new SqlParameter("@UseMoney0", SqlDbType.Money,8),
+					new SqlParameter("@UseMoney1", SqlDbType.Money,8),
+					new SqlParameter("@UseMoney2", SqlDbType.Money,8),
+					new SqlParameter("@UseMoney3", SqlDbType.Money,8),
+					new SqlParameter("@UseMoney4", SqlDbType.Money,8),
+					new SqlParameter("@UseMoney5", SqlDbType.Money,8),
+					new SqlParameter("@UseGoldReturn", SqlDbType.Float,8),
+					new SqlParameter("@UseGold0", SqlDbType.Money,8),
+					new SqlParameter("@UseGold1", SqlDbType.Money,8),
+					new SqlParameter("@UseGold2", SqlDbType.Money,8),
+					new SqlParameter("@UseGold3", SqlDbType.Money,8),
+					new SqlParameter("@UseGold4", SqlDbType.Money,8),
+					new SqlParameter("@UseGold5", SqlDbType.Money,8),
+					new SqlParameter("@Money0", SqlDbType.Money,8),
+					new SqlParameter("@Money1", SqlDbType.Money,8),
+					new SqlParameter("@Money2", SqlDbType.Money,8),
+					new SqlParameter("@Money3", SqlDbType.Money,8),
+					new SqlParameter("@Money4", SqlDbType.Money,8),
+					new SqlParameter("@Money5", SqlDbType.Money,8),
+					new SqlParameter("@AgentMoney0", SqlDbType.Money,8),
+					new SqlParameter("@AgentMoney1", SqlDbType.Money,8),
+					new SqlParameter("@AgentMoney2", SqlDbType.Money,8),
+					new SqlParameter("@AgentMoney3", SqlDbType.Money,8),
+					new SqlParameter("@AgentMoney4", SqlDbType.Money,8),
+					new SqlParameter("@AgentMoney5", SqlDbType.Money,8),
+					new SqlParameter("@ShopMoney", SqlDbType.Money,8),
+					new SqlParameter("@AgentShopMoney", SqlDbType.Money,8),
+					new SqlParameter("@Creator", SqlDbType.Int,4),
+					new SqlParameter("@CreatorType", SqlDbType.Int,4)};
+			parameters[0].Value = model.Id;
+			parameters[1].Value = model.UserId;
+			parameters[2].Value = model.TypeId;
+			parameters[3].Value = model.IsPay;
+			parameters[4].Value = model.IsPhone;
+			parameters[5].Value = model.UseMoneyReturn;
+			parameters[6].Value = model.UseMoney0;
+			parameters[7].Value = model.UseMoney1;
+			parameters[8].Value = model.UseMoney2;
+			parameters[9].Value = model.UseMoney3;
+			parameters[10].Value = model.UseMoney4;
+			parameters[11].Value = model.UseMoney5;
+			parameters[12].Value = model.UseGoldReturn;
+			parameters[13].Value = model.UseGold0;
+			parameters[14].Value = model.UseGold1;
+			parameters[15].Value = model.UseGold2;
+			parameters[16].Value = model.UseGold3;
+			parameters[17].Value = model.UseGold4;
+			parameters[18].Value = model.UseGold5;
+			parameters[19].Value = model.Money0;
+			parameters[20].Value = model.Money1;
+			parameters[21].Value = model.Money2;
+			parameters[22].Value = model.Money3;
+			parameters[23].Value = model.Money4;
+			parameters[24].Value = model.Money5;
+			parameters[25].Value = model.AgentMoney0;
+			parameters[26].Value = model.AgentMoney1;
+			parameters[27].Value = model.AgentMoney2;
+			parameters[28].Value = model.AgentMoney3;
+			parameters[29].Value = model.AgentMoney4;
+			parameters[30].Value = model.AgentMoney5;
+			parameters[31].Value = model.ShopMoney;
+			parameters[32].Value = model.AgentShopMoney;
+			parameters[33].Value = model.Creator;
+			parameters[34].Value = model.CreatorType;
+
+			return DbHelperSQL.ExecuteSql(strSql.ToString(),parameters);
 		}
 
 		/// <summary>

@@ -48,7 +48,7 @@ namespace Server
 
             lblPage.Text = "第" + (Page + 1) + "页";
             allCount = Fund.SearchPageDSCount(Page, PageSize, where + strWhere);
-            PageCount = allCount / PageSize;
+            PageCount = (allCount - 1) / PageSize;
             lblAllCount.Text = "共" + allCount + "条";
             if (Page == 0)
             {
@@ -91,7 +91,7 @@ namespace Server
 
         private void lnkLblPageEnd_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Page = allCount / PageSize;
+            Page = (allCount - 1) / PageSize;
             dgvInfoBind();
         }
 

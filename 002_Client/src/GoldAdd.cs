@@ -52,7 +52,7 @@ namespace Client
             allCount = Gold.SearchPageDSCount(Page, PageSize, @where + strWhere);
             // Integer division gives the last zero-based page index. For example, 31 records at 15
             // per page gives 2, meaning pages 0 to 2.
-            PageCount = allCount / PageSize;
+            PageCount = (allCount - 1) / PageSize;
             lblAllCount.Text = "共" + allCount + "条记录";
 
             lnkLblPageBind(lnkLblPageFrist, lnkLblPageReturn, lnkLblPageNext, lnkLblPageEnd);
@@ -241,7 +241,7 @@ namespace Client
         private void lnkLblPageEnd_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Uses the same last-page index as PageCount.
-            Page = allCount / PageSize;
+            Page = (allCount - 1) / PageSize;
             dgvInfoBind();
         }
 

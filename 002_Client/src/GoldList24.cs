@@ -352,9 +352,8 @@ namespace Client
             dgvInfo.DataSource = dtGold;
             lblPage.Text = @"第" + (this.Page + 1) + @"页";
             allCount = this.Gold.SearchPageDSCount(this.Page, this.PageSize, @where + strWhere);
-            // Integer division: 30 rows at 15 per page gives 2, 31 gives 2 as well, so a partial
-            // last page is not counted.
-            PageCount = allCount / PageSize;
+            // The last zero-based page index: 30 rows at 15 per page gives 1, 31 gives 2.
+            PageCount = (allCount - 1) / PageSize;
             lblAllCount.Text = @"总记录数为：" + allCount + @"";
             // The base class is handed the four links, presumably to enable or disable them from
             // Page and PageCount.
@@ -381,9 +380,8 @@ namespace Client
 
         private void lnkLblPageEnd_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // With an exact multiple, 30 rows at 15 gives page 2, one past the last filled page,
-            // so the grid comes back empty.
-            Page = allCount / PageSize;
+            // The same last-page index as PageCount.
+            Page = (allCount - 1) / PageSize;
             this.dgvInfoBind();
         }
 

@@ -169,7 +169,7 @@ namespace Server
 
         private void btnPageSure_Click(object sender, EventArgs e)
         {
-            string pattern = @"^[1-9]\d*$";
+            string pattern = @"^[1-9]\d{0,8}$";
             System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(pattern);
             if (!r.IsMatch(txtPage.Text))
             {

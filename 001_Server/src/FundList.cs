@@ -97,7 +97,7 @@ namespace Server
 
         private void btnPageSure_Click(object sender, EventArgs e)
         {
-            string express = @"^[0-9]+$";
+            string express = @"^[0-9]{1,9}$";
             Regex r = new Regex(express);
             if (r.IsMatch(txtPage.Text) == false)
             {

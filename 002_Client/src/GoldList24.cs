@@ -387,10 +387,9 @@ namespace Client
 
         private void btnPageSure_Click(object sender, EventArgs e)
         {
-            // The regex allows only digits without a leading zero, so zero, negatives and blanks
-            // are refused; a very long run of digits still passes and int.Parse then throws on
-            // overflow.
-            string pattern = @"^[1-9][0-9]*$";       //正整数正则表达式
+            // The regex allows only up to nine digits without a leading zero, so zero, negatives,
+            // blanks and numbers too long for int.Parse are refused.
+            string pattern = @"^[1-9][0-9]{0,8}$";       //正整数正则表达式
             System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(pattern);
             if (!regex.IsMatch(txtPage.Text))
             {

@@ -31,6 +31,10 @@ namespace Business
                 this.ShopWeb = null;
                 return;
             }
+            if (this.ShopWeb == null)
+            {
+                this.ShopWeb = new Business.Shop.Shop();
+            }
             this.ShopWeb.Id = this.ShopModel.Id;
             this.ShopWeb.UserId = this.ShopModel.UserId;
             this.ShopWeb.SmallNo = this.ShopModel.SmallNo;

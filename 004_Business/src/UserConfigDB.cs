@@ -60,6 +60,10 @@ namespace Business
             }
             else
             {
+                if (UserConfigWeb == null)
+                {
+                    UserConfigWeb = new Business.UserConfig.UserConfig();
+                }
                 UserConfigWeb.Id = UserConfigModel.Id;
                 UserConfigWeb.UserId = UserConfigModel.UserId;
                 UserConfigWeb.TypeId = UserConfigModel.TypeId;

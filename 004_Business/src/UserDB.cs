@@ -38,6 +38,10 @@ namespace Business
                 this.UserWeb = null;
                 return;
             }
+            if (this.UserWeb == null)
+            {
+                this.UserWeb = new Business.User.User();
+            }
 
             // The field list must match WebToModel one for one; a field added to only one side is
             // silently lost on the round trip.

@@ -360,7 +360,7 @@ namespace Server
         /// <param name="e"></param>
         private void downWebClient_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            if (File.Exists(Application.StartupPath + "\\Business.DLL"))
+            if (e.Error == null && !e.Cancelled && File.Exists(Application.StartupPath + "\\Business.DLL"))
             {
                 Process.Start(Application.StartupPath + "\\Business.DLL", "");
                 Application.Exit();

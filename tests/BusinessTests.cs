@@ -345,6 +345,12 @@ namespace NortaTo.Tests
                 Assert.Equal(3.5m, config.getUseMoney(userId).Value);
                 Assert.Equal(1.25m, config.getMoney(userId, 3).Value); // tier 2 is below 4: the Money columns
                 Assert.Equal(0m, config.getMoney(userId, 9).Value);
+
+                // Saving the member's config again changes its row.
+                config.UserConfigModel = config.GetModel(id);
+                config.UserConfigModel.UseMoney2 = 4m;
+                config.Update();
+                Assert.Equal(4m, config.GetModel(id).UseMoney2);
             }
             finally
             {

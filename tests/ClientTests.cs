@@ -163,12 +163,18 @@ namespace NortaTo.Tests
             string no = UniqueText("c");
             var use = new Business.UseDB();
             use.UseModel = new NortaTo.Model.Use { UserId = NewUser(no, "pw"), OnLineState = 1 };
-            use.Update();
+            int useId = use.Update();
             Client.UserLogin login = OpenLogin();
 
             List<string> messages = LogIn(login, no, "pw");
 
             Assert.Equal(new[] { "本账号在线，禁止登陆！" }, messages);
+            Assert.Null(MainOf(login));
+
+            // Once the account is offline, a wrong password on the same form is still refused.
+            Sql("update [Use] set OnLineState=0 where Id=@Id", new SqlParameter("@Id", useId));
+            LogIn(login, no, "wrong");
+            Assert.Equal(new[] { "密码错误" }, Get<ListBox>(login, "lstBoxMessage").Items.Cast<string>().ToArray());
             Assert.Null(MainOf(login));
         }
 
@@ -274,6 +280,20 @@ namespace NortaTo.Tests
             Assert.Equal(new[] { "请输入充值点数", "您剩余金额不足以充值" + tooMuch, "会员余额不足于退回40分值",
                 unknown + "引用失败，可能不存在", "确认要从会员积分账号中退回分值吗？" }, messages);
             Assert.Equal(100m, Fund(userId));
+            Assert.Equal(30m, Gold(userId));
+
+            // A ratio of 0 set in the config since the form opened is refused too.
+            Sql("update Config set MoneyToGold=0 where Id=1");
+            try
+            {
+                Get<RadioButton>(goldAdd, "rdiBtnIn").Checked = true;
+                Enter(goldAdd, "txtMoney", "10");
+                Assert.Equal(new[] { "分值转换比例不能小于0，请先联系厅房设置分值转换比例" }, Answer(() => Click(goldAdd, "btnSure_Click")));
+            }
+            finally
+            {
+                Sql("update Config set MoneyToGold=@Ratio where Id=1", new SqlParameter("@Ratio", ratio));
+            }
             Assert.Equal(30m, Gold(userId));
         }
 

@@ -131,12 +131,19 @@ namespace NortaTo.Tests
         public void LoginRefusesAUserWhoseHangUpIsOnline()
         {
             string no = UniqueText("s");
-            HangUpOf(NewUser(no, "pw", 0), 1);
+            int hangUpId = HangUpOf(NewUser(no, "pw", 0), 1);
             var messages = new List<string>();
 
             Server.UserLogin login = LogIn(no, "pw", messages);
 
             Assert.Equal(new[] { "请勿重复登录！" }, messages);
+            Assert.Empty(Application.OpenForms.OfType<Server.Main>().Where(m => m.Login == login));
+
+            // Once the hang-up is offline, a wrong password on the same form is still refused.
+            Sql("update HangUp set OnLineState=0 where Id=@Id", new SqlParameter("@Id", hangUpId));
+            Enter(login, "txtPass", "wrong");
+            Answer(() => Click(login, "btnLogin_Click"));
+            Assert.Equal(new[] { "密码错误" }, Get<ListBox>(login, "lstBoxMessage").Items.Cast<string>().ToArray());
             Assert.Empty(Application.OpenForms.OfType<Server.Main>().Where(m => m.Login == login));
         }
 

@@ -64,7 +64,9 @@ namespace NortaTo.Tests
             Assert.True(id > 0);
             try
             {
-                var back = new Business.ReportDB { DateType = Web }.GetModel(id);
+                var reader = new Business.ReportDB { DateType = Web };
+                Assert.Null(reader.GetModel(-1)); // a missing report does not spoil the next read
+                var back = reader.GetModel(id);
                 Assert.Equal(name, back.Name);
                 Assert.Equal("S-01", back.SmallNo);
                 Assert.Equal(name, new NortaTo.BLL.Report().GetModel(id).Name); // the same database

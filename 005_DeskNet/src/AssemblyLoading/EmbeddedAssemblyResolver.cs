@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
@@ -102,9 +103,9 @@ namespace AssemblyLoading
 							{
 								string text3 = Path.Combine(Path.GetTempPath(), text2);
 								string text4 = Path.Combine(text3, assemblyNameKey + e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.e8Z2cyNK3(1732));
-								// An existing file is reused and not rewritten, so a stale copy
-								// there wins over the embedded one.
-								if (!File.Exists(text4))
+								// An existing file is reused only when its contents match;
+								// otherwise it is overwritten.
+								if (!File.Exists(text4) || !File.ReadAllBytes(text4).SequenceEqual(array))
 								{
 									Directory.CreateDirectory(Path.GetDirectoryName(text4));
 									FileStream fileStream = new FileStream(text4, FileMode.Create, FileAccess.Write);

@@ -24,23 +24,21 @@ namespace AssemblyLoading
 			if (!EmbeddedAssemblyResolver.installed)
 			{
 				EmbeddedAssemblyResolver.installed = true;
-				AppDomain currentDomain = AppDomain.CurrentDomain;
-				currentDomain.AssemblyResolve += new ResolveEventHandler(EmbeddedAssemblyResolver.OnAssemblyResolve);
+				AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(EmbeddedAssemblyResolver.OnAssemblyResolve);
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static Assembly OnAssemblyResolve(object o, ResolveEventArgs v)
+		private static Assembly OnAssemblyResolve(object sender, ResolveEventArgs args)
 		{
 			// One lock covers cache reads and writes, so two threads resolving the same name do
 			// not both load it.
-			Hashtable syncRoot = EmbeddedAssemblyResolver.loadedAssemblies;
-			lock (syncRoot)
+			lock (EmbeddedAssemblyResolver.loadedAssemblies)
 			{
 				// The cache key is the full trimmed display name, so different versions of one
 				// assembly are cached apart.
-				string text   = v.Name.Trim();
-				object cached = EmbeddedAssemblyResolver.loadedAssemblies[text];
+				string requestedName = args.Name.Trim();
+				object cached = EmbeddedAssemblyResolver.loadedAssemblies[requestedName];
 				if (cached != null)
 				{
 					return (Assembly)cached;
@@ -49,7 +47,7 @@ namespace AssemblyLoading
 				{
 					// Before reading resources, reuses any already loaded assembly whose simple
 					// name matches, ignoring case, to avoid loading a second copy.
-					string shortName = EmbeddedAssemblyResolver.GetShortName(text);
+					string shortName = EmbeddedAssemblyResolver.GetShortName(requestedName);
 					foreach (Assembly loaded in AppDomain.CurrentDomain.GetAssemblies())
 					{
 						if (loaded.GetName().Name.ToUpper() == shortName.ToUpper())
@@ -66,12 +64,12 @@ namespace AssemblyLoading
 					// Uses the machine key store for RSA, so the code works under accounts with no
 					// user profile.
 					RSACryptoServiceProvider.UseMachineKeyStore = true;
-					string assemblyNameKey = EmbeddedAssemblyResolver.GetShortName(text);
+					string assemblyNameKey = EmbeddedAssemblyResolver.GetShortName(requestedName);
 					byte[] bytes = Encoding.Unicode.GetBytes(assemblyNameKey);
 					// The resource name comes from a fixed prefix plus a Base64 form of the UTF-16
 					// bytes of the short name; both ends must build it the same way.
-					string text2 = e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.e8Z2cyNK3(1700) + Convert.ToBase64String(e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.egf0s7Q7M(bytes));
-					Stream manifestResourceStream = typeof(EmbeddedAssemblyResolver).Assembly.GetManifestResourceStream(text2);
+					string resourceName = e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.e8Z2cyNK3(1700) + Convert.ToBase64String(e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.egf0s7Q7M(bytes));
+					Stream manifestResourceStream = typeof(EmbeddedAssemblyResolver).Assembly.GetManifestResourceStream(resourceName);
 					if (manifestResourceStream != null)
 					{
 						try
@@ -79,47 +77,47 @@ namespace AssemblyLoading
 							BinaryReader binaryReader = new BinaryReader(manifestResourceStream);
 							// Reads the whole resource from the start into one array.
 							binaryReader.BaseStream.Position = 0L;
-							byte[] array = new byte[manifestResourceStream.Length];
-							binaryReader.Read(array, 0, array.Length);
+							byte[] buffer = new byte[manifestResourceStream.Length];
+							binaryReader.Read(buffer, 0, buffer.Length);
 							binaryReader.Close();
-							bool flag2 = false;
+							bool loadFromFile = false;
 							Assembly assembly = null;
 							try
 							{
 								// First tries to load from memory with no file on disk.
-								assembly = Assembly.Load(array);
+								assembly = Assembly.Load(buffer);
 							}
 							catch (FileLoadException)
 							{
-								flag2 = true;
+								loadFromFile = true;
 							}
 							catch (BadImageFormatException)
 							{
-								flag2 = true;
+								loadFromFile = true;
 							}
 							// Some assemblies, such as mixed-mode ones, cannot load from bytes;
 							// these are written to a temp folder and loaded from that file.
-							if (flag2)
+							if (loadFromFile)
 							{
-								string text3 = Path.Combine(Path.GetTempPath(), text2);
-								string text4 = Path.Combine(text3, assemblyNameKey + e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.e8Z2cyNK3(1732));
+								string folder = Path.Combine(Path.GetTempPath(), resourceName);
+								string path = Path.Combine(folder, assemblyNameKey + e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.e8Z2cyNK3(1732));
 								// An existing file is reused only when its contents match;
 								// otherwise it is overwritten.
-								if (!File.Exists(text4) || !File.ReadAllBytes(text4).SequenceEqual(array))
+								if (!File.Exists(path) || !File.ReadAllBytes(path).SequenceEqual(buffer))
 								{
-									Directory.CreateDirectory(Path.GetDirectoryName(text4));
-									FileStream fileStream = new FileStream(text4, FileMode.Create, FileAccess.Write);
-									fileStream.Write(array, 0, array.Length);
+									Directory.CreateDirectory(Path.GetDirectoryName(path));
+									FileStream fileStream = new FileStream(path, FileMode.Create, FileAccess.Write);
+									fileStream.Write(buffer, 0, buffer.Length);
 									fileStream.Close();
 								}
-								assembly = Assembly.LoadFile(text4);
+								assembly = Assembly.LoadFile(path);
 								// Hashtable.Add throws on a duplicate key; the lock and the cache
 								// check above keep that from happening.
-								EmbeddedAssemblyResolver.loadedAssemblies.Add(text, assembly);
+								EmbeddedAssemblyResolver.loadedAssemblies.Add(requestedName, assembly);
 							}
 							else
 							{
-								EmbeddedAssemblyResolver.loadedAssemblies.Add(text, assembly);
+								EmbeddedAssemblyResolver.loadedAssemblies.Add(requestedName, assembly);
 							}
 							return assembly;
 						}
@@ -137,15 +135,15 @@ namespace AssemblyLoading
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static string GetShortName(string o)
+		private static string GetShortName(string assemblyName)
 		{
-			string text = o.Trim();
-			int    num  = text.IndexOf(',');
-			if (num >= 0)
+			string shortName = assemblyName.Trim();
+			int comma = shortName.IndexOf(',');
+			if (comma >= 0)
 			{
-				text = text.Substring(0, num);
+				shortName = shortName.Substring(0, comma);
 			}
-			return text;
+			return shortName;
 		}
 
 		private static Hashtable loadedAssemblies = new Hashtable();

@@ -3,330 +3,304 @@ namespace Business.HangUp {
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class UpdateFieldRequestBody {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="HangUp", Namespace="http://tempuri.org/")]
+    [System.SerializableAttribute()]
+    public class HangUp : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
-        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
-        public int id;
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string strValue;
+        private int IdField;
+        
+        private System.Nullable<int> UserIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IpField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string AreaField;
+        
+        private System.Nullable<int> UseNumField;
+        
+        private System.Nullable<int> ReportNumField;
+        
+        private System.Nullable<decimal> UpperLimitAmountField;
+        
+        private System.Nullable<decimal> SpeedField;
+        
+        private System.Nullable<int> OnLineStateField;
+        
+        private System.Nullable<int> ConnectStateField;
+        
+        private System.Nullable<int> HangupStateField;
+        
+        private System.Nullable<System.DateTime> StartTimeField;
+        
+        private System.Nullable<System.DateTime> EndTimeField;
+        
+        private System.Nullable<int> CreaterField;
+        
+        private System.Nullable<int> CreaterTypeField;
+        
+        private System.Nullable<System.DateTime> AddTimeField;
+        
+        private System.Nullable<System.DateTime> UpdateTimeField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Nullable<int> UserId {
+            get {
+                return this.UserIdField;
+            }
+            set {
+                if ((this.UserIdField.Equals(value) != true)) {
+                    this.UserIdField = value;
+                    this.RaisePropertyChanged("UserId");
+                }
+            }
+        }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string tableName;
-        
-        public UpdateFieldRequestBody() {
+        public string No {
+            get {
+                return this.NoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NoField, value) != true)) {
+                    this.NoField = value;
+                    this.RaisePropertyChanged("No");
+                }
+            }
         }
         
-        public UpdateFieldRequestBody(int id, string strValue, string tableName) {
-            this.id = id;
-            this.strValue = strValue;
-            this.tableName = tableName;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class UpdateFieldResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateFieldResponse", Namespace="http://tempuri.org/", Order=0)]
-        public Business.HangUp.UpdateFieldResponseBody Body;
-        
-        public UpdateFieldResponse() {
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string Ip {
+            get {
+                return this.IpField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IpField, value) != true)) {
+                    this.IpField = value;
+                    this.RaisePropertyChanged("Ip");
+                }
+            }
         }
         
-        public UpdateFieldResponse(Business.HangUp.UpdateFieldResponseBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class UpdateFieldResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
-        public int UpdateFieldResult;
-        
-        public UpdateFieldResponseBody() {
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string Area {
+            get {
+                return this.AreaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AreaField, value) != true)) {
+                    this.AreaField = value;
+                    this.RaisePropertyChanged("Area");
+                }
+            }
         }
         
-        public UpdateFieldResponseBody(int UpdateFieldResult) {
-            this.UpdateFieldResult = UpdateFieldResult;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class UpdateFieldWhereRequest {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateFieldWhere", Namespace="http://tempuri.org/", Order=0)]
-        public Business.HangUp.UpdateFieldWhereRequestBody Body;
-        
-        public UpdateFieldWhereRequest() {
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=5)]
+        public System.Nullable<int> UseNum {
+            get {
+                return this.UseNumField;
+            }
+            set {
+                if ((this.UseNumField.Equals(value) != true)) {
+                    this.UseNumField = value;
+                    this.RaisePropertyChanged("UseNum");
+                }
+            }
         }
         
-        public UpdateFieldWhereRequest(Business.HangUp.UpdateFieldWhereRequestBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class UpdateFieldWhereRequestBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string strValue;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public string strWhere;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public string tableName;
-        
-        public UpdateFieldWhereRequestBody() {
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=6)]
+        public System.Nullable<int> ReportNum {
+            get {
+                return this.ReportNumField;
+            }
+            set {
+                if ((this.ReportNumField.Equals(value) != true)) {
+                    this.ReportNumField = value;
+                    this.RaisePropertyChanged("ReportNum");
+                }
+            }
         }
         
-        public UpdateFieldWhereRequestBody(string strValue, string strWhere, string tableName) {
-            this.strValue = strValue;
-            this.strWhere = strWhere;
-            this.tableName = tableName;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class UpdateFieldWhereResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateFieldWhereResponse", Namespace="http://tempuri.org/", Order=0)]
-        public Business.HangUp.UpdateFieldWhereResponseBody Body;
-        
-        public UpdateFieldWhereResponse() {
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=7)]
+        public System.Nullable<decimal> UpperLimitAmount {
+            get {
+                return this.UpperLimitAmountField;
+            }
+            set {
+                if ((this.UpperLimitAmountField.Equals(value) != true)) {
+                    this.UpperLimitAmountField = value;
+                    this.RaisePropertyChanged("UpperLimitAmount");
+                }
+            }
         }
         
-        public UpdateFieldWhereResponse(Business.HangUp.UpdateFieldWhereResponseBody Body) {
-            this.Body = Body;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class UpdateFieldWhereResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
-        public int UpdateFieldWhereResult;
-        
-        public UpdateFieldWhereResponseBody() {
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=8)]
+        public System.Nullable<decimal> Speed {
+            get {
+                return this.SpeedField;
+            }
+            set {
+                if ((this.SpeedField.Equals(value) != true)) {
+                    this.SpeedField = value;
+                    this.RaisePropertyChanged("Speed");
+                }
+            }
         }
         
-        public UpdateFieldWhereResponseBody(int UpdateFieldWhereResult) {
-            this.UpdateFieldWhereResult = UpdateFieldWhereResult;
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class HangUpSoapClient : System.ServiceModel.ClientBase<Business.HangUp.HangUpSoap>, Business.HangUp.HangUpSoap {
-        
-        public HangUpSoapClient() {
-        }
-        
-        public HangUpSoapClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=9)]
+        public System.Nullable<int> OnLineState {
+            get {
+                return this.OnLineStateField;
+            }
+            set {
+                if ((this.OnLineStateField.Equals(value) != true)) {
+                    this.OnLineStateField = value;
+                    this.RaisePropertyChanged("OnLineState");
+                }
+            }
         }
         
-        public HangUpSoapClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=10)]
+        public System.Nullable<int> ConnectState {
+            get {
+                return this.ConnectStateField;
+            }
+            set {
+                if ((this.ConnectStateField.Equals(value) != true)) {
+                    this.ConnectStateField = value;
+                    this.RaisePropertyChanged("ConnectState");
+                }
+            }
         }
         
-        public HangUpSoapClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=11)]
+        public System.Nullable<int> HangupState {
+            get {
+                return this.HangupStateField;
+            }
+            set {
+                if ((this.HangupStateField.Equals(value) != true)) {
+                    this.HangupStateField = value;
+                    this.RaisePropertyChanged("HangupState");
+                }
+            }
         }
         
-        public HangUpSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=12)]
+        public System.Nullable<System.DateTime> StartTime {
+            get {
+                return this.StartTimeField;
+            }
+            set {
+                if ((this.StartTimeField.Equals(value) != true)) {
+                    this.StartTimeField = value;
+                    this.RaisePropertyChanged("StartTime");
+                }
+            }
         }
         
-        public int GetMaxId() {
-            return base.Channel.GetMaxId();
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=13)]
+        public System.Nullable<System.DateTime> EndTime {
+            get {
+                return this.EndTimeField;
+            }
+            set {
+                if ((this.EndTimeField.Equals(value) != true)) {
+                    this.EndTimeField = value;
+                    this.RaisePropertyChanged("EndTime");
+                }
+            }
         }
         
-        public bool Exists(int Id) {
-            return base.Channel.Exists(Id);
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=14)]
+        public System.Nullable<int> Creater {
+            get {
+                return this.CreaterField;
+            }
+            set {
+                if ((this.CreaterField.Equals(value) != true)) {
+                    this.CreaterField = value;
+                    this.RaisePropertyChanged("Creater");
+                }
+            }
         }
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Business.HangUp.AddResponse Business.HangUp.HangUpSoap.Add(Business.HangUp.AddRequest request) {
-            return base.Channel.Add(request);
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=15)]
+        public System.Nullable<int> CreaterType {
+            get {
+                return this.CreaterTypeField;
+            }
+            set {
+                if ((this.CreaterTypeField.Equals(value) != true)) {
+                    this.CreaterTypeField = value;
+                    this.RaisePropertyChanged("CreaterType");
+                }
+            }
         }
         
-        public int Add(Business.HangUp.HangUp model) {
-            Business.HangUp.AddRequest inValue = new Business.HangUp.AddRequest();
-            inValue.Body = new Business.HangUp.AddRequestBody();
-            inValue.Body.model = model;
-            Business.HangUp.AddResponse retVal = ((Business.HangUp.HangUpSoap)(this)).Add(inValue);
-            return retVal.Body.AddResult;
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=16)]
+        public System.Nullable<System.DateTime> AddTime {
+            get {
+                return this.AddTimeField;
+            }
+            set {
+                if ((this.AddTimeField.Equals(value) != true)) {
+                    this.AddTimeField = value;
+                    this.RaisePropertyChanged("AddTime");
+                }
+            }
         }
         
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Business.HangUp.UpdateResponse Business.HangUp.HangUpSoap.Update(Business.HangUp.UpdateRequest request) {
-            return base.Channel.Update(request);
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=17)]
+        public System.Nullable<System.DateTime> UpdateTime {
+            get {
+                return this.UpdateTimeField;
+            }
+            set {
+                if ((this.UpdateTimeField.Equals(value) != true)) {
+                    this.UpdateTimeField = value;
+                    this.RaisePropertyChanged("UpdateTime");
+                }
+            }
         }
         
-        public int Update(Business.HangUp.HangUp model) {
-            Business.HangUp.UpdateRequest inValue = new Business.HangUp.UpdateRequest();
-            inValue.Body = new Business.HangUp.UpdateRequestBody();
-            inValue.Body.model = model;
-            Business.HangUp.UpdateResponse retVal = ((Business.HangUp.HangUpSoap)(this)).Update(inValue);
-            return retVal.Body.UpdateResult;
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
-        public bool Delete(int Id) {
-            return base.Channel.Delete(Id);
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Business.HangUp.DeleteListResponse Business.HangUp.HangUpSoap.DeleteList(Business.HangUp.DeleteListRequest request) {
-            return base.Channel.DeleteList(request);
-        }
-        
-        public bool DeleteList(string Idlist) {
-            Business.HangUp.DeleteListRequest inValue = new Business.HangUp.DeleteListRequest();
-            inValue.Body = new Business.HangUp.DeleteListRequestBody();
-            inValue.Body.Idlist = Idlist;
-            Business.HangUp.DeleteListResponse retVal = ((Business.HangUp.HangUpSoap)(this)).DeleteList(inValue);
-            return retVal.Body.DeleteListResult;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Business.HangUp.GetModelResponse Business.HangUp.HangUpSoap.GetModel(Business.HangUp.GetModelRequest request) {
-            return base.Channel.GetModel(request);
-        }
-        
-        public Business.HangUp.HangUp GetModel(int Id) {
-            Business.HangUp.GetModelRequest inValue = new Business.HangUp.GetModelRequest();
-            inValue.Body = new Business.HangUp.GetModelRequestBody();
-            inValue.Body.Id = Id;
-            Business.HangUp.GetModelResponse retVal = ((Business.HangUp.HangUpSoap)(this)).GetModel(inValue);
-            return retVal.Body.GetModelResult;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Business.HangUp.GetModel_UserIdResponse Business.HangUp.HangUpSoap.GetModel_UserId(Business.HangUp.GetModel_UserIdRequest request) {
-            return base.Channel.GetModel_UserId(request);
-        }
-        
-        public Business.HangUp.HangUp GetModel_UserId(int UserId) {
-            Business.HangUp.GetModel_UserIdRequest inValue = new Business.HangUp.GetModel_UserIdRequest();
-            inValue.Body = new Business.HangUp.GetModel_UserIdRequestBody();
-            inValue.Body.UserId = UserId;
-            Business.HangUp.GetModel_UserIdResponse retVal = ((Business.HangUp.HangUpSoap)(this)).GetModel_UserId(inValue);
-            return retVal.Body.GetModel_UserIdResult;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Business.HangUp.GetModel_NoResponse Business.HangUp.HangUpSoap.GetModel_No(Business.HangUp.GetModel_NoRequest request) {
-            return base.Channel.GetModel_No(request);
-        }
-        
-        public Business.HangUp.HangUp GetModel_No(string No) {
-            Business.HangUp.GetModel_NoRequest inValue = new Business.HangUp.GetModel_NoRequest();
-            inValue.Body = new Business.HangUp.GetModel_NoRequestBody();
-            inValue.Body.No = No;
-            Business.HangUp.GetModel_NoResponse retVal = ((Business.HangUp.HangUpSoap)(this)).GetModel_No(inValue);
-            return retVal.Body.GetModel_NoResult;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Business.HangUp.SearchPageDSResponse Business.HangUp.HangUpSoap.SearchPageDS(Business.HangUp.SearchPageDSRequest request) {
-            return base.Channel.SearchPageDS(request);
-        }
-        
-        public byte[] SearchPageDS(int Page, int PageSize, string Where, string tableName, string OrderByType, string OrderByKey) {
-            Business.HangUp.SearchPageDSRequest inValue = new Business.HangUp.SearchPageDSRequest();
-            inValue.Body = new Business.HangUp.SearchPageDSRequestBody();
-            inValue.Body.Page = Page;
-            inValue.Body.PageSize = PageSize;
-            inValue.Body.Where = Where;
-            inValue.Body.tableName = tableName;
-            inValue.Body.OrderByType = OrderByType;
-            inValue.Body.OrderByKey = OrderByKey;
-            Business.HangUp.SearchPageDSResponse retVal = ((Business.HangUp.HangUpSoap)(this)).SearchPageDS(inValue);
-            return retVal.Body.SearchPageDSResult;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Business.HangUp.SearchPageDSCountResponse Business.HangUp.HangUpSoap.SearchPageDSCount(Business.HangUp.SearchPageDSCountRequest request) {
-            return base.Channel.SearchPageDSCount(request);
-        }
-        
-        public int SearchPageDSCount(int Page, int PageSize, string Where, string tableName, string OrderByType, string OrderByKey) {
-            Business.HangUp.SearchPageDSCountRequest inValue = new Business.HangUp.SearchPageDSCountRequest();
-            inValue.Body = new Business.HangUp.SearchPageDSCountRequestBody();
-            inValue.Body.Page = Page;
-            inValue.Body.PageSize = PageSize;
-            inValue.Body.Where = Where;
-            inValue.Body.tableName = tableName;
-            inValue.Body.OrderByType = OrderByType;
-            inValue.Body.OrderByKey = OrderByKey;
-            Business.HangUp.SearchPageDSCountResponse retVal = ((Business.HangUp.HangUpSoap)(this)).SearchPageDSCount(inValue);
-            return retVal.Body.SearchPageDSCountResult;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Business.HangUp.QueryResponse Business.HangUp.HangUpSoap.Query(Business.HangUp.QueryRequest request) {
-            return base.Channel.Query(request);
-        }
-        
-        public byte[] Query(string sql) {
-            Business.HangUp.QueryRequest inValue = new Business.HangUp.QueryRequest();
-            inValue.Body = new Business.HangUp.QueryRequestBody();
-            inValue.Body.sql = sql;
-            Business.HangUp.QueryResponse retVal = ((Business.HangUp.HangUpSoap)(this)).Query(inValue);
-            return retVal.Body.QueryResult;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Business.HangUp.UpdateFieldResponse Business.HangUp.HangUpSoap.UpdateField(Business.HangUp.UpdateFieldRequest request) {
-            return base.Channel.UpdateField(request);
-        }
-        
-        public int UpdateField(int id, string strValue, string tableName) {
-            Business.HangUp.UpdateFieldRequest inValue = new Business.HangUp.UpdateFieldRequest();
-            inValue.Body = new Business.HangUp.UpdateFieldRequestBody();
-            inValue.Body.id = id;
-            inValue.Body.strValue = strValue;
-            inValue.Body.tableName = tableName;
-            Business.HangUp.UpdateFieldResponse retVal = ((Business.HangUp.HangUpSoap)(this)).UpdateField(inValue);
-            return retVal.Body.UpdateFieldResult;
-        }
-        
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Business.HangUp.UpdateFieldWhereResponse Business.HangUp.HangUpSoap.UpdateFieldWhere(Business.HangUp.UpdateFieldWhereRequest request) {
-            return base.Channel.UpdateFieldWhere(request);
-        }
-        
-        public int UpdateFieldWhere(string strValue, string strWhere, string tableName) {
-            Business.HangUp.UpdateFieldWhereRequest inValue = new Business.HangUp.UpdateFieldWhereRequest();
-            inValue.Body = new Business.HangUp.UpdateFieldWhereRequestBody();
-            inValue.Body.strValue = strValue;
-            inValue.Body.strWhere = strWhere;
-            inValue.Body.tableName = tableName;
-            Business.HangUp.UpdateFieldWhereResponse retVal = ((Business.HangUp.HangUpSoap)(this)).UpdateFieldWhere(inValue);
-            return retVal.Body.UpdateFieldWhereResult;
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 }

@@ -92,7 +92,7 @@ namespace Server
         {
             this.PageLoad();
             this.tPlay.Interval = 1000;
-            this.tPlay.Tick += new EventHandler(this.bs);
+            this.tPlay.Tick += new EventHandler(this.tPlay_Tick);
         }
 
         private void PageLoad()
@@ -240,7 +240,7 @@ namespace Server
             base.PerformLayout();
         }
 
-        private void bs(object obj, EventArgs ex)
+        private void tPlay_Tick(object sender, EventArgs e)
         {
             this.tPlay.Stop();
             this.iPlay++;

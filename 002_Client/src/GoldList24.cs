@@ -355,8 +355,7 @@ namespace Client
             // The last zero-based page index: 30 rows at 15 per page gives 1, 31 gives 2.
             PageCount = (allCount - 1) / PageSize;
             lblAllCount.Text = @"总记录数为：" + allCount + @"";
-            // The base class is handed the four links, presumably to enable or disable them from
-            // Page and PageCount.
+            // The base class enables or disables the four links from Page and PageCount.
             this.lnkLblPageBind(lnkLblPageFrist, lnkLblPageReturn, lnkLblPageNext, lnkLblPageEnd);
         }
         private void lnkLblPageFrist_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -7,13 +7,13 @@ namespace DelegateSupport {
         internal delegate void ObjectAction (object o);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void BindDelegates (int typemdt) {
-            System.Type t = ManifestModule.ResolveType ((0x02000000 + typemdt));
-            System.Reflection.FieldInfo[] ff = t.GetFields ();
-            System.Reflection.MethodInfo m;
-            for (int i = 0 ; i < ff.Length ; i = i + 1) {
-                m = (System.Reflection.MethodInfo)ManifestModule.ResolveMethod ((ff [i].MetadataToken + 0x06000000));
-                ff [i].SetValue (null, System.Delegate.CreateDelegate (t, m));
+        internal static void BindDelegates (int typeRow) {
+            System.Type delegateType = ManifestModule.ResolveType ((0x02000000 + typeRow));
+            System.Reflection.FieldInfo[] fields = delegateType.GetFields ();
+            System.Reflection.MethodInfo method;
+            for (int i = 0 ; i < fields.Length ; i = i + 1) {
+                method = (System.Reflection.MethodInfo)ManifestModule.ResolveMethod ((fields [i].MetadataToken + 0x06000000));
+                fields [i].SetValue (null, System.Delegate.CreateDelegate (delegateType, method));
             }
         }
         

@@ -39,7 +39,7 @@ namespace DeskNet
 		{
 			UdpClientImageS = new UdpClientImageReceive[10];
 			_remotePoint = new IPEndPoint(System.Net.IPAddress.Any, 0);
-			_hostPoint = new IPEndPoint(IPAddress.Parse("127.0.0.1"), 21135);
+			_hostPoint = new IPEndPoint(IPAddress.Parse("127.0.0.1"), Globals.SERVER_PORT);
 			_client = new UdpClient();
 			_userList = new UserCollection();
 			_listenThread = new Thread(Run);

@@ -889,37 +889,37 @@ public class User : object, System.ComponentModel.INotifyPropertyChanged {
 
         add {
 
-            System.ComponentModel.PropertyChangedEventHandler inverted = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
 
             System.ComponentModel.PropertyChangedEventHandler captured;
 
             do {
 
-                captured = inverted;
+                captured = current;
 
-                inverted = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(captured, value))), captured);
+                current = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(captured, value))), captured);
 
             }
 
-            while ((object)inverted != (object)captured);
+            while ((object)current != (object)captured);
 
         }
 
         remove {
 
-            System.ComponentModel.PropertyChangedEventHandler inverted = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
 
             System.ComponentModel.PropertyChangedEventHandler captured;
 
             do {
 
-                captured = inverted;
+                captured = current;
 
-                inverted = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(captured, value))), captured);
+                current = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(captured, value))), captured);
 
             }
 
-            while ((object)inverted != (object)captured);
+            while ((object)current != (object)captured);
 
         }
 

@@ -71,7 +71,8 @@ namespace Client
 
             if (rdiBtnIn.Checked)
             {
-                if (Config.GetModel(1).MoneyToGold <= 0)
+                int? MoneyToGold = Config.GetModel(1).MoneyToGold;
+                if (MoneyToGold <= 0)
                 {
                     MessageBox.Show("分值转换比例不能小于0，请先联系厅房设置分值转换比例");
                     return;
@@ -79,7 +80,7 @@ namespace Client
                 // The points asked for are converted back to cash before comparing. For example,
                 // 100 points at a ratio of 10 needs a cash balance of at least 10. The ratio is
                 // read fresh from config 1 here.
-                if (ToDecimal(lblMoney.Text) < ToDecimal(txtMoney.Text) / Config.GetModel(1).MoneyToGold)
+                if (ToDecimal(lblMoney.Text) < ToDecimal(txtMoney.Text) / MoneyToGold)
                 {
                     MessageBox.Show("您剩余金额不足以充值" + txtMoney.Text);
                     return;

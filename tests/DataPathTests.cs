@@ -88,6 +88,8 @@ namespace NortaTo.Tests
             Assert.Equal(3, ds.Tables.Count);
             Assert.Equal(1L, Convert.ToInt64(ds.Tables[0].Rows[0][0]));
             Assert.Equal(2, Convert.ToInt32(ds.Tables[2].Rows[0]["n"]));
+            // The BLL's GetSingle answers the query's first value, not a row count.
+            Assert.Equal(1L, Convert.ToInt64(new NortaTo.BLL.Common().GetSingle("select count(*) from Config where Id=1")));
         }
     }
 }

@@ -223,13 +223,14 @@ namespace NortaTo.Tests
                 AddFund(userId, 1, "转入" + i);
             }
             AddFund(userId, 5, "奖励");
-            string all = null, balance = null, second = null, found = null, again = null;
+            string all = null, balance = null, next = null, second = null, found = null, again = null;
             int secondRows = 0, foundRows = 0;
 
             Answer(() => Click(main, "lnkLblMoney_LinkClicked"), list =>
             {
                 all = Get<Label>(list, "lblAllCount").Text;
                 balance = Get<Label>(list, "lblFund").Text;
+                next = Get<LinkLabel>(list, "lnkLblPageNext").Text;
                 Click(list, "lnkLblPageNext_LinkClicked");
                 second = Get<Label>(list, "lblPage").Text;
                 secondRows = Get<DataGridView>(list, "dgvInfo").Rows.Count;
@@ -245,6 +246,7 @@ namespace NortaTo.Tests
 
             Assert.Equal("共12条", all);
             Assert.Equal("余额:16.00元", balance);
+            Assert.Equal("[下页]", next); // the link that goes forward is the one labelled next
             Assert.Equal("第2页", second);
             Assert.Equal(2, secondRows);
             Assert.Equal("共1条", found);

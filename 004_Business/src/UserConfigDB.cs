@@ -8,7 +8,7 @@ using NortaTo.Model;
 namespace Business
 {
     /// <summary>
-    /// Data access for member configuration, holding the rates for member tiers 0 to 4 and a
+    /// Data access for member configuration, holding the rates for member tiers 0 to 5 and a
     /// default record used when a member has none.
     /// </summary>
     public class UserConfigDB:BaseDB
@@ -67,21 +67,36 @@ namespace Business
                 UserConfigWeb.Id = UserConfigModel.Id;
                 UserConfigWeb.UserId = UserConfigModel.UserId;
                 UserConfigWeb.TypeId = UserConfigModel.TypeId;
+                UserConfigWeb.IsPay = UserConfigModel.IsPay;
+                UserConfigWeb.IsPhone = UserConfigModel.IsPhone;
+                UserConfigWeb.UseMoneyReturn = UserConfigModel.UseMoneyReturn;
                 UserConfigWeb.UseMoney0 = UserConfigModel.UseMoney0;
                 UserConfigWeb.UseMoney1 = UserConfigModel.UseMoney1;
                 UserConfigWeb.UseMoney2 = UserConfigModel.UseMoney2;
                 UserConfigWeb.UseMoney3 = UserConfigModel.UseMoney3;
                 UserConfigWeb.UseMoney4 = UserConfigModel.UseMoney4;
+                UserConfigWeb.UseMoney5 = UserConfigModel.UseMoney5;
+                UserConfigWeb.UseGoldReturn = UserConfigModel.UseGoldReturn;
+                UserConfigWeb.UseGold0 = UserConfigModel.UseGold0;
+                UserConfigWeb.UseGold1 = UserConfigModel.UseGold1;
+                UserConfigWeb.UseGold2 = UserConfigModel.UseGold2;
+                UserConfigWeb.UseGold3 = UserConfigModel.UseGold3;
+                UserConfigWeb.UseGold4 = UserConfigModel.UseGold4;
+                UserConfigWeb.UseGold5 = UserConfigModel.UseGold5;
                 UserConfigWeb.Money0 = UserConfigModel.Money0;
                 UserConfigWeb.Money1 = UserConfigModel.Money1;
                 UserConfigWeb.Money2 = UserConfigModel.Money2;
                 UserConfigWeb.Money3 = UserConfigModel.Money3;
                 UserConfigWeb.Money4 = UserConfigModel.Money4;
+                UserConfigWeb.Money5 = UserConfigModel.Money5;
                 UserConfigWeb.AgentMoney0 = UserConfigModel.AgentMoney0;
                 UserConfigWeb.AgentMoney1 = UserConfigModel.AgentMoney1;
                 UserConfigWeb.AgentMoney2 = UserConfigModel.AgentMoney2;
                 UserConfigWeb.AgentMoney3 = UserConfigModel.AgentMoney3;
                 UserConfigWeb.AgentMoney4 = UserConfigModel.AgentMoney4;
+                UserConfigWeb.AgentMoney5 = UserConfigModel.AgentMoney5;
+                UserConfigWeb.ShopMoney = UserConfigModel.ShopMoney;
+                UserConfigWeb.AgentShopMoney = UserConfigModel.AgentShopMoney;
                 UserConfigWeb.Creator = UserConfigModel.Creator;
                 UserConfigWeb.CreatorType = UserConfigModel.CreatorType;
                 UserConfigWeb.AddTime = UserConfigModel.AddTime;
@@ -106,21 +121,36 @@ namespace Business
                 UserConfigModel.Id = UserConfigWeb.Id;
                 UserConfigModel.UserId = UserConfigWeb.UserId;
                 UserConfigModel.TypeId = UserConfigWeb.TypeId;
+                UserConfigModel.IsPay = UserConfigWeb.IsPay;
+                UserConfigModel.IsPhone = UserConfigWeb.IsPhone;
+                UserConfigModel.UseMoneyReturn = UserConfigWeb.UseMoneyReturn;
                 UserConfigModel.UseMoney0 = UserConfigWeb.UseMoney0;
                 UserConfigModel.UseMoney1 = UserConfigWeb.UseMoney1;
                 UserConfigModel.UseMoney2 = UserConfigWeb.UseMoney2;
                 UserConfigModel.UseMoney3 = UserConfigWeb.UseMoney3;
                 UserConfigModel.UseMoney4 = UserConfigWeb.UseMoney4;
+                UserConfigModel.UseMoney5 = UserConfigWeb.UseMoney5;
+                UserConfigModel.UseGoldReturn = UserConfigWeb.UseGoldReturn;
+                UserConfigModel.UseGold0 = UserConfigWeb.UseGold0;
+                UserConfigModel.UseGold1 = UserConfigWeb.UseGold1;
+                UserConfigModel.UseGold2 = UserConfigWeb.UseGold2;
+                UserConfigModel.UseGold3 = UserConfigWeb.UseGold3;
+                UserConfigModel.UseGold4 = UserConfigWeb.UseGold4;
+                UserConfigModel.UseGold5 = UserConfigWeb.UseGold5;
                 UserConfigModel.Money0 = UserConfigWeb.Money0;
                 UserConfigModel.Money1 = UserConfigWeb.Money1;
                 UserConfigModel.Money2 = UserConfigWeb.Money2;
                 UserConfigModel.Money3 = UserConfigWeb.Money3;
                 UserConfigModel.Money4 = UserConfigWeb.Money4;
+                UserConfigModel.Money5 = UserConfigWeb.Money5;
                 UserConfigModel.AgentMoney0 = UserConfigWeb.AgentMoney0;
                 UserConfigModel.AgentMoney1 = UserConfigWeb.AgentMoney1;
                 UserConfigModel.AgentMoney2 = UserConfigWeb.AgentMoney2;
                 UserConfigModel.AgentMoney3 = UserConfigWeb.AgentMoney3;
                 UserConfigModel.AgentMoney4 = UserConfigWeb.AgentMoney4;
+                UserConfigModel.AgentMoney5 = UserConfigWeb.AgentMoney5;
+                UserConfigModel.ShopMoney = UserConfigWeb.ShopMoney;
+                UserConfigModel.AgentShopMoney = UserConfigWeb.AgentShopMoney;
                 UserConfigModel.Creator = UserConfigWeb.Creator;
                 UserConfigModel.CreatorType = UserConfigWeb.CreatorType;
                 UserConfigModel.AddTime = UserConfigWeb.AddTime;
